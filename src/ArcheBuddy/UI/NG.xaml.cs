@@ -1,0 +1,982 @@
+/*
+ * Shows log text in one tab per log name, and connects a window menu and a tray icon menu to other
+ * windows, to widget visibility and to exit. Callers on any thread use WriteLine, ClearLog,
+ * SetTextColor and SetDefaultColor with a tab name, which defaults to "[Main]". Each of these
+ * creates the tab on first use and runs its UI work on the window's dispatcher. _logs maps each
+ * name to a TabColor that keeps the RichTextBox alive after its tab is closed, so a later write
+ * puts the same box back. WriteLine splits #[cor=Name]…#[/cor] markup into segments and passes
+ * each one to AppendText. Closing the window saves its bounds and only hides it; LogForm_Shown
+ * reads those bounds back.
+ */
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Reflection;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Documents;
+using System.Windows.Input;
+
+using A;
+using MahApps.Metro.Controls;
+using Application = System.Windows.Application;
+using Cursors = System.Windows.Input.Cursors;
+using MessageBox = System.Windows.Forms.MessageBox;
+using MessageBoxButtons = System.Windows.Forms.MessageBoxButtons;
+using System.Windows.Media;
+
+namespace ArcheBuddy.UI
+{
+    /// <summary>
+    /// Interaction logic for NG.xaml
+    /// </summary>
+    internal sealed partial class LogForm : MetroWindow
+    {
+        /// <summary>
+        /// Tray icon created in the constructor, with menuList as its context menu. Both exit
+        /// handlers hide it before shutting down.
+        /// </summary>
+        private System.Windows.Forms.NotifyIcon notifyIcon1;
+        /// <summary>
+        /// The eight tray menu entries in display order. RefreshMenu rewrites their texts by index,
+        /// so the index-to-key pairing there and in the constructor must stay the same.
+        /// </summary>
+        private System.Windows.Forms.MenuItem[] menuList;
+        /// <summary>
+        /// Keyed by tab name, which is also the TabItem header. An entry stays here after its tab
+        /// is closed, with enabled set to false.
+        /// </summary>
+        private Dictionary<string, TabColor> _logs = new Dictionary<string, TabColor>();
+
+        public LogForm():base()
+        {
+            // Built before the try, so the field is never null after construction, even when
+            // InitializeComponent throws.
+            this.menuList = new System.Windows.Forms.MenuItem[] {
+                new System.Windows.Forms.MenuItem(),
+                new System.Windows.Forms.MenuItem(),
+                new System.Windows.Forms.MenuItem(),
+                new System.Windows.Forms.MenuItem(),
+                new System.Windows.Forms.MenuItem(),
+                new System.Windows.Forms.MenuItem(),
+                new System.Windows.Forms.MenuItem(),
+                new System.Windows.Forms.MenuItem()
+            };
+
+            try
+            {
+                InitializeComponent();
+                // Makes the window's own properties, such as mi1 and mi2, the source for bindings.
+                this.DataContext = this;
+                
+                _logs = new Dictionary<string, TabColor>();
+                // Notify Icon in the taskbar (system tray besides the clock)
+                System.ComponentModel.IContainer components = new System.ComponentModel.Container();
+                System.Windows.Forms.ContextMenu notifyIconContext = new System.Windows.Forms.ContextMenu();
+
+                // The order added here is the tray menu order. Index is also set explicitly below
+                // to the same positions.
+                notifyIconContext.MenuItems.AddRange(
+                    new System.Windows.Forms.MenuItem[] {
+                    this.menuList[0],
+                    this.menuList[1],
+                    this.menuList[2],
+                    this.menuList[3],
+                    this.menuList[4],
+                    this.menuList[5],
+                    this.menuList[6],
+                    this.menuList[7]
+            });
+
+                this.menuList[0].Index = 0;
+                // Index 0 uses key common6, the same key RefreshMenu gives the window menu's
+                // account manager item, so both menus show matching text. The entries below follow
+                // the same pattern with their own keys and handlers.
+                this.menuList[0].Text = AppMain.hj.A("common6");
+                this.menuList[0].Click += new System.EventHandler(menu_showAccManager);
+                this.menuList[1].Index = 1;
+                this.menuList[1].Text = AppMain.hj.A("logform54");
+                this.menuList[1].Click += new System.EventHandler(menu_showAllWidgets);
+                this.menuList[2].Index = 2;
+                this.menuList[2].Text = AppMain.hj.A("logform55");
+                this.menuList[2].Click += new System.EventHandler(menu_hideAllWidgets);
+                this.menuList[3].Index = 3;
+                this.menuList[3].Text = AppMain.hj.A("logform35");
+                this.menuList[3].Click += new System.EventHandler(menu_showLogForm);
+                this.menuList[4].Index = 4;
+                this.menuList[4].Text = AppMain.hj.A("scriptform43");
+                this.menuList[4].Click += new System.EventHandler(menu_showScriptEditor);
+                this.menuList[5].Index = 5;
+                this.menuList[5].Text = AppMain.hj.A("widgetform34");
+                this.menuList[5].Click += new System.EventHandler(menu_showpluginManager);
+                this.menuList[6].Index = 6;
+                this.menuList[6].Text = AppMain.hj.A("menu20");
+                this.menuList[6].Click += new System.EventHandler(menu_showConfigForm);
+                this.menuList[7].Index = 7;
+                this.menuList[7].Text = AppMain.hj.A("logform56");
+                this.menuList[7].Click += new System.EventHandler(menu_Exit);
+                // RefreshMenu also sets the title, the tooltip and the markup menu headers, so it
+                // has to run after InitializeComponent has created those items.
+                this.RefreshMenu();
+
+
+                // The icon is made visible at once, so the tray menu is available even while this
+                // window is hidden.
+                notifyIcon1 = new System.Windows.Forms.NotifyIcon(components);
+                notifyIcon1.Icon = global::ArcheBuddy.AppRes.NImages.ab;
+                notifyIcon1.ContextMenu = notifyIconContext;
+                notifyIcon1.Text = "ArcheBuddy";
+                notifyIcon1.Visible = true;
+
+                // Every raise of AppMain.he.A now reruns RefreshMenu, rewriting all menu texts and
+                // the title. The subscription is never removed.
+                AppMain.he.A += new XD.WD(this.RefreshMenu);
+            }
+
+            catch (Exception ex)
+            {
+                // Any failure here is passed to GE.jnr as text and swallowed, so the window can
+                // exist with a partly built menu or without a tray icon.
+                GE.jnr(ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Puts an existing log's RichTextBox back into a new TabItem after its tab was closed. The
+        /// box keeps its document, so earlier lines reappear. Setting enabled stops WriteLine from
+        /// adding the box a second time.
+        /// </summary>
+        private void AddPreviousLogLine(TabColor log)
+        {
+            Action action = delegate
+            {
+                try
+                {
+                    var item = new TabItem();
+                    item.Header = log.name;
+
+                    item.Content = log.rtb;
+
+                    var insertedItem = this.tsLogs.Items.Add(item);
+                    log.enabled = true;
+                }
+                catch (Exception ex)
+                {
+                    GE.jnr(ex.ToString());
+                }
+            };
+
+            // CheckAccess is true on the window's own thread. Other threads go through
+            // Dispatcher.Invoke, which blocks until the action has run, so the tab is in place
+            // when the call returns.
+            if (CheckAccess())
+                action();
+            else
+                Dispatcher.Invoke(action);
+        }
+
+        /// <summary>
+        /// Builds a read-only RichTextBox with bold Courier New text on black, places it in a new
+        /// selected tab titled tabName, and registers it in _logs under that name.
+        /// </summary>
+        private void CreateNewTab(string tabName)
+        {
+            Action action = delegate
+            {
+                try
+                {
+
+                    var textbox = new System.Windows.Controls.RichTextBox();
+                    textbox.Name = "tbox";
+                    textbox.Background = System.Windows.Media.Brushes.Black;
+                    textbox.Margin = new Thickness(0.0);
+                    textbox.FontWeight = System.Windows.FontWeights.Bold;
+                    textbox.VerticalScrollBarVisibility = ScrollBarVisibility.Auto;
+                    textbox.HorizontalScrollBarVisibility = ScrollBarVisibility.Auto;
+                    textbox.IsReadOnly = true;
+                    textbox.Foreground = System.Windows.Media.Brushes.DarkSeaGreen;
+                    textbox.Background = System.Windows.Media.Brushes.Black;
+                    textbox.FontFamily = new System.Windows.Media.FontFamily("Courier New");
+                    textbox.VerticalAlignment = System.Windows.VerticalAlignment.Stretch;
+                    textbox.HorizontalAlignment = System.Windows.HorizontalAlignment.Stretch;
+                    textbox.BorderThickness = new Thickness(0, 0, 0, 0);
+                    textbox.Padding = new Thickness(0, 0, 0, 0);
+                    // Emptied so the document starts without a paragraph. AppendText adds one
+                    // paragraph per call.
+                    textbox.Document.Blocks.Clear();
+                    // Each added paragraph raises TextChanged, which keeps the box scrolled to the
+                    // end.
+                    textbox.TextChanged += new TextChangedEventHandler(tb_TextChanged);
+
+
+                    var item = new TabItem();
+                    item.Header = tabName;
+                    item.Content = textbox;
+
+                    var insertedItem = this.tsLogs.Items.Add(item);
+                    // A new tab is always selected, so the first write to a new log name brings
+                    // its tab to the front.
+                    this.tsLogs.SelectedItem = item;
+                    
+                    TabColor tbc = new TabColor();
+                    tbc.rtb = textbox;
+                    tbc.enabled = true;
+                    tbc.name = tabName;
+                    // This write happens inside the dispatched action. Callers read _logs[tabName]
+                    // right after CreateNewTab returns, which works because Invoke is synchronous.
+                    // If the action throws, no entry is added, and the caller's lookup throws
+                    // KeyNotFoundException, which the caller's own catch swallows.
+                    _logs[tabName] = tbc;
+                }
+                catch (Exception ex)
+                {
+                    GE.jnr(ex.ToString());
+                }
+            };
+
+            if (CheckAccess())
+                action();
+            else
+                Dispatcher.Invoke(action);
+        }
+
+        /// <summary>
+        /// UpdateLayout runs first so the box measures the text just added. ScrollToEnd then
+        /// reaches the new bottom rather than the previous one.
+        /// </summary>
+        void tb_TextChanged(object sender, TextChangedEventArgs e)
+        {
+            ((System.Windows.Controls.RichTextBox)sender).UpdateLayout();
+            ((System.Windows.Controls.RichTextBox)sender).ScrollToEnd();
+        }
+
+        /// <summary>
+        /// Plain auto-properties. Because the window is its own DataContext, bindings can reach
+        /// them.
+        /// </summary>
+        public string mi1
+        {
+            get;
+            set;
+        }
+
+        public string mi2
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Rewrites the title, the tooltip, every window menu header and every tray entry from
+        /// AppMain.hj.A. It runs once from the constructor and again on each AppMain.he.A event. It
+        /// touches WPF elements directly, so it must run on the window's thread.
+        /// </summary>
+        public void RefreshMenu()
+        {
+            this.Title = AppMain.hj.A("logform52");
+            this.ToolTip = AppMain.hj.A("logform53");
+            this.ShowAccountManagersButton.Header = AppMain.hj.A("common6");
+            plugmanbutton.Header = AppMain.hj.A("widgetform34");
+            pluginEditorButton.Header = AppMain.hj.A("scriptform43");
+            SettingsButton.Header = AppMain.hj.A("menu20");
+            this.ShowWidgetsButton.Header = AppMain.hj.A("logform54");
+            this.HideWidgetsButton.Header = AppMain.hj.A("logform55");
+            this.ExitButton.Header = AppMain.hj.A("logform56");
+
+            this.menuList[0].Text = AppMain.hj.A("common6");
+            this.menuList[1].Text = AppMain.hj.A("logform54");
+            this.menuList[2].Text = AppMain.hj.A("logform55");
+            // Index 3 reopens this window and has no counterpart in the window menu, so key
+            // logform35 is used only here.
+            this.menuList[3].Text = AppMain.hj.A("logform35");
+            this.menuList[4].Text = AppMain.hj.A("scriptform43");
+            this.menuList[5].Text = AppMain.hj.A("widgetform34");
+            this.menuList[6].Text = AppMain.hj.A("menu20");
+            this.menuList[7].Text = AppMain.hj.A("logform56");
+        }
+
+        /// <summary>
+        /// Shows AppMain.gu only when it is not visible. Unlike the menu handlers, it does not
+        /// activate it.
+        /// </summary>
+        private void notifyIcon1_MouseDoubleClick(object sender, System.Windows.Input.MouseEventArgs e)
+        {
+            if (!AppMain.gu.IsVisible)
+                AppMain.gu.Show();
+        }
+
+        /// <summary>
+        /// Cancelling the close keeps the window and its logs alive; it is only hidden, so the tray
+        /// entry at index 3 can show it again. Settings are saved first, so every close stores the
+        /// latest bounds.
+        /// </summary>
+        private void LogForm_FormClosing(object sender, CancelEventArgs e)
+        {
+            try
+            {
+                this.SaveSettings();
+                e.Cancel = true;
+                this.Hide();
+            }
+            catch (Exception ex)
+            {
+                GE.jnr(ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Stores Left, Top, Width and Height under keys logform95 to logform98, which
+        /// LogForm_Shown reads back, then calls AppMain.gt.A(true). The returned flags are not
+        /// checked.
+        /// </summary>
+        internal void SaveSettings()
+        {
+            bool configResult = AppMain.gt.A("logform95", base.Left);
+            bool configResult1 = AppMain.gt.A("logform96", base.Top);
+            bool configResult2 = AppMain.gt.A("logform97", base.Width);
+            bool configResult3 = AppMain.gt.A("logform98", base.Height);
+            bool configResult4 = AppMain.gt.A(true);
+        }
+
+        /// <summary>
+        /// Asks for OK or Cancel in a Windows Forms message box. Only OK hides the tray icon and
+        /// shuts the application down. Hiding the icon first keeps it from lingering in the tray
+        /// after the process ends.
+        /// </summary>
+        private void menu_Exit(object sender, EventArgs e)
+        {
+            if (MessageBox.Show(AppMain.hj.A("logform46"), AppMain.hj.A("logform56"), MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.OK)
+            {
+                this.notifyIcon1.Visible = false;
+                Application.Current.Shutdown();
+            }
+        }
+
+
+        /// <summary>
+        /// Does nothing unless AppMain.A is true and AppMain.gu is not null. Otherwise it shows gu
+        /// if hidden, then activates it to bring it forward. The other show handlers below follow
+        /// this pattern.
+        /// </summary>
+        private void menu_showAccManager(object sender, EventArgs e)
+        {
+            try
+            {
+                if (!AppMain.A)
+                    return;
+                if (AppMain.gu == null)
+                    return;
+                if (!AppMain.gu.IsVisible)
+                    AppMain.gu.Show();
+                AppMain.gu.Activate();
+            }
+            catch (Exception ex)
+            {
+                GE.jnr(ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Same checks and steps as menu_showAccManager, applied to AppMain.gx.
+        /// </summary>
+        private void menu_showScriptEditor(object sender, EventArgs e)
+        {
+            try
+            {
+                if (!AppMain.A)
+                    return;
+                if (AppMain.gx == null)
+                    return;
+                if (!AppMain.gx.IsVisible)
+                    AppMain.gx.Show();
+                AppMain.gx.Activate();
+            }
+            catch (Exception ex)
+            {
+                GE.jnr(ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Same checks and steps, applied to AppMain.gy. SettingsButton_Click repeats this logic
+        /// for the window menu.
+        /// </summary>
+        private void menu_showConfigForm(object sender, EventArgs e)
+        {
+            try
+            {
+                if (!AppMain.A)
+                    return;
+                if (AppMain.gy == null)
+                    return;
+                if (!AppMain.gy.IsVisible)
+                    AppMain.gy.Show();
+                AppMain.gy.Activate();
+            }
+            catch (Exception ex)
+            {
+                GE.jnr(ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Same checks and steps, applied to AppMain.gz.
+        /// </summary>
+        private void menu_showpluginManager(object sender, EventArgs e)
+        {
+            try
+            {
+                if (!AppMain.A)
+                    return;
+                if (AppMain.gz == null)
+                    return;
+                if (!AppMain.gz.IsVisible)
+                    AppMain.gz.Show();
+                AppMain.gz.Activate();
+            }
+            catch (Exception ex)
+            {
+                GE.jnr(ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Brings this window back after a close has hidden it. No null check is needed because it
+        /// acts on itself, but it still requires AppMain.A.
+        /// </summary>
+        private void menu_showLogForm(object sender, EventArgs e)
+        {
+            try
+            {
+                if (!AppMain.A)
+                    return;
+                if (!this.IsVisible)
+                    this.Show();
+                this.Activate();
+            }
+            catch (Exception ex)
+            {
+                GE.jnr(ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// For each element of AppMain.hc.gq, passes every entry of its gl.bzr to gl.B. Both counts
+        /// are read again on each pass. An exception stops the loops at that point, and GE.jnr
+        /// receives it.
+        /// </summary>
+        private void menu_showAllWidgets(object sender, EventArgs e)
+        {
+            try
+            {   
+                if (!AppMain.A)
+                    return;
+                if (AppMain.hc == null)
+                    return;
+                for (int i = 0; i < AppMain.hc.gq.Count; i++)
+                {
+                    for (int k = 0; k < AppMain.hc.gq[i].gl.bzr.Count; k++)
+                        AppMain.hc.gq[i].gl.B(AppMain.hc.gq[i].gl.bzr[k]);
+                }
+            }
+            catch (Exception ex)
+            {
+                GE.jnr(ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Same loops as menu_showAllWidgets, but each entry goes to gl.C instead of gl.B.
+        /// </summary>
+        private void menu_hideAllWidgets(object sender, EventArgs e)
+        {
+            try
+            {
+                if (!AppMain.A)
+                    return;
+                if (AppMain.hc == null)
+                    return;
+                for (int i = 0; i < AppMain.hc.gq.Count; i++)
+                {
+                    for (int k = 0; k < AppMain.hc.gq[i].gl.bzr.Count; k++)
+                        AppMain.hc.gq[i].gl.C(AppMain.hc.gq[i].gl.bzr[k]);
+                }
+            }
+            catch (Exception ex)
+            {
+                GE.jnr(ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Replaces the tab's document with a new empty FlowDocument, which drops all of its lines
+        /// at once. The tab is created first if the name is new.
+        /// </summary>
+        internal void ClearLog(string a = "[Main]") {
+            try
+            {
+                if (!_logs.ContainsKey(a))
+                {
+                    CreateNewTab(a);
+                }
+                var log = _logs[a];
+
+                Action action = delegate
+                {
+                    try
+                    {
+                        log.rtb.Document = new FlowDocument();
+                    }
+                    catch (Exception ex)
+                    {
+                        GE.jnr(ex.ToString());
+                    }
+                };
+
+                if (CheckAccess())
+                {
+                    action();
+                }
+                else
+                {
+                    Dispatcher.Invoke(action);
+                }
+            }
+            catch (Exception ex)
+            {
+                GE.jnr(ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Stores the colour that WriteLine gives to unmarked segments. No UI element is touched,
+        /// so no dispatching is needed.
+        /// </summary>
+        internal void SetDefaultColor(System.Drawing.Color cor, string a = "[Main]") {
+            try
+            {
+                if (!_logs.ContainsKey(a))
+                {
+                    CreateNewTab(a);
+                }
+                var log = _logs[a];
+
+                log.defaultColor = cor;
+            }
+            catch (Exception ex)
+            {
+                GE.jnr(ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Converts the System.Drawing colour to a WPF brush channel by channel, alpha included,
+        /// and sets it as the box's Foreground. This recolours every line already in the box, not
+        /// only later ones.
+        /// </summary>
+        internal void SetTextColor(System.Drawing.Color cor, string a = "[Main]")
+        {
+            try
+            {
+                if (!_logs.ContainsKey(a))
+                {
+                    CreateNewTab(a);
+                }
+                var log = _logs[a];
+
+                Action action = delegate
+                {
+                    try
+                    {
+                        log.rtb.Foreground = new SolidColorBrush(System.Windows.Media.Color.FromArgb(cor.A, cor.R, cor.G, cor.B));
+                    }
+                    catch (Exception ex)
+                    {
+                        GE.jnr(ex.ToString());
+                    }
+                };
+
+                if (CheckAccess())
+                {
+                    action();
+                }
+                else
+                {
+                    Dispatcher.Invoke(action);
+                }
+            }
+            catch (Exception ex)
+            {
+                GE.jnr(ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Adds a as a new paragraph at the end of log c, creating the tab first if needed. Each
+        /// call adds its own paragraph, so every segment from WriteLine starts on a new line.
+        /// </summary>
+        internal void AppendText(string a, System.Drawing.Color b, bool isNewLine = true, string c = "[Main]")
+        {
+            try
+            {
+                if (!_logs.ContainsKey(c))
+                {
+                    CreateNewTab(c);
+                }
+                var log = _logs[c];
+
+                Action action = delegate
+                {
+                    try
+                    {
+                        var para = new Paragraph(new Run(a));
+                        // Zero margin removes the default paragraph spacing, so lines sit directly
+                        // under one another.
+                        para.Margin = new Thickness(0);
+                        log.rtb.Document.Blocks.Add(para);
+                    }
+                    catch (Exception ex)
+                    {
+                        GE.jnr(ex.ToString());
+                    }
+                };
+
+                if (CheckAccess())
+                {
+                    action();
+                }
+                else
+                {
+                    Dispatcher.Invoke(action);
+                }
+            }
+            catch (Exception ex)
+            {
+                GE.jnr(ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Parses a into coloured segments and appends them to log c. If that log's tab was closed,
+        /// its box is first put back into the tab control.
+        /// </summary>
+        internal void WriteLine(string a, string c = "[Main]")
+        {
+            try
+            {
+                if (!_logs.ContainsKey(c))
+                {
+                    CreateNewTab(c);
+                }
+                var log = _logs[c];
+
+                // A closed tab's TabColor still exists with enabled set to false. Re-adding its
+                // box before writing makes the tab visible again with its old content.
+                if (log.enabled == false)
+                {
+                    AddPreviousLogLine(log);
+                }
+
+                List<ColoredText> formattedStringList = new List<ColoredText>();
+
+                // Example: "ab#[cor=Red]x#[/cor]cd" gives "ab" in the default colour, then "x"
+                // with colour name "Red", then "cd" in the default colour. The loop runs only
+                // while both an opening and a closing tag remain.
+                while (a.IndexOf("#[cor=") != -1 && a.IndexOf("#[/cor]") != -1)
+                {
+                    // Text before the opening tag becomes a default-colour segment. It is then cut
+                    // off, so a starts with "#[cor=".
+                    if (a.IndexOf("#[cor=") > 0)
+                    {
+                        ColoredText prefix = new ColoredText();
+                        prefix.text = a.Substring(0, a.IndexOf("#[cor="));
+                        prefix.color = log.defaultColor;
+                        formattedStringList.Add(prefix);
+
+                        a = a.Substring(a.IndexOf("#[cor="));
+                    }
+
+                    // start is the first ']' after the opening tag, which ends the colour name.
+                    // Six is the length of "#[cor=". In the example, start is 9 and end is 11,
+                    // giving name "Red" and text "x".
+                    var start = a.IndexOf("]");
+                    var end = a.IndexOf("#[/cor]");
+
+                    if (start == -1 || end == -1)
+                        break;
+
+                    ColoredText tup = new ColoredText();
+                    string colorName = a.Substring(6, start - 6);
+                    tup.text = a.Substring(start + 1, end - start - 1);
+                    // An unrecognised colour name makes this conversion throw. The outer catch
+                    // swallows the exception, and nothing from this call is written, because
+                    // appending starts only after parsing.
+                    tup.color = (System.Drawing.Color)TypeDescriptor.GetConverter(typeof(System.Drawing.Color)).ConvertFromString(colorName);
+                    // Seven is the length of "#[/cor]". In the example, end + 7 is 18, which
+                    // leaves "cd".
+                    a = a.Substring(end + 7);
+                    formattedStringList.Add(tup);
+                }
+
+                // Whatever follows the last closing tag, or the whole string when no tag pair is
+                // found, goes in the default colour. An empty a yields no segments and writes
+                // nothing.
+                if (a.Length > 0)
+                {
+                    ColoredText tup = new ColoredText();
+                    tup.text = a;
+                    tup.color = log.defaultColor;
+                    formattedStringList.Add(tup);
+                }
+
+                // Each segment is appended to the same log c, in order.
+                for (var i = 0; i < formattedStringList.Count; i++)
+                {
+                    this.AppendText(formattedStringList[i].text, formattedStringList[i].color, true, c);
+                }
+            }
+            catch (Exception ex)
+            {
+                GE.jnr(ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Window menu counterpart of menu_showConfigForm, with the same checks on AppMain.A and
+        /// AppMain.gy.
+        /// </summary>
+        private void SettingsButton_Click(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                if (!AppMain.A)
+                    return;
+                if (AppMain.gy == null)
+                    return;
+                if (!AppMain.gy.IsVisible)
+                    AppMain.gy.Show();
+                AppMain.gy.Activate();
+            }
+            catch (Exception ex)
+            {
+                GE.jnr(ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Window menu counterpart of menu_showAccManager, with the same checks on AppMain.gu.
+        /// </summary>
+        private void AccountManagerButton_Click(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                if (!AppMain.A)
+                    return;
+                if (AppMain.gu == null)
+                    return;
+                if (!AppMain.gu.IsVisible)
+                    AppMain.gu.Show();
+                AppMain.gu.Activate();
+            }
+            catch (Exception ex)
+            {
+                GE.jnr(ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Window menu counterpart of menu_showpluginManager, with the same checks on AppMain.gz.
+        /// </summary>
+        private void PluginManagerButton_Click(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                if (!AppMain.A)
+                    return;
+                if (AppMain.gz == null)
+                    return;
+                if (!AppMain.gz.IsVisible)
+                    AppMain.gz.Show();
+                AppMain.gz.Activate();
+            }
+            catch (Exception ex)
+            {
+                GE.jnr(ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Window menu counterpart of menu_showScriptEditor, with the same checks on AppMain.gx.
+        /// </summary>
+        private void PluginEditorButton_Click(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                if (!AppMain.A)
+                    return;
+                if (AppMain.gx == null)
+                    return;
+                if (!AppMain.gx.IsVisible)
+                    AppMain.gx.Show();
+                AppMain.gx.Activate();
+            }
+            catch (Exception ex)
+            {
+                GE.jnr(ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Same confirmation and shutdown as menu_Exit. Here, a failure is passed to GE.jnr.
+        /// </summary>
+        private void ExitButton_Click(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                if (MessageBox.Show(AppMain.hj.A("logform46"), AppMain.hj.A("logform56"), MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.OK)
+                {
+                    this.notifyIcon1.Visible = false;
+                    Application.Current.Shutdown();
+                }
+            }
+            catch (Exception ex)
+            {
+                GE.jnr(ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Same loops as menu_hideAllWidgets, passing each bzr entry to gl.C.
+        /// </summary>
+        private void HideWidgetsButton_Click(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                if (!AppMain.A)
+                    return;
+                if (AppMain.hc == null)
+                    return;
+                for (int i = 0; i < AppMain.hc.gq.Count; i++)
+                {
+                    for (int k = 0; k < AppMain.hc.gq[i].gl.bzr.Count; k++)
+                        AppMain.hc.gq[i].gl.C(AppMain.hc.gq[i].gl.bzr[k]);
+                }
+            }
+            catch (Exception ex)
+            {
+                GE.jnr(ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Same loops as menu_showAllWidgets, passing each bzr entry to gl.B.
+        /// </summary>
+        private void ShowWidgetsButton_Click(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                if (!AppMain.A)
+                    return;
+                if (AppMain.hc == null)
+                    return;
+                for (int i = 0; i < AppMain.hc.gq.Count; i++)
+                {
+                    for (int k = 0; k < AppMain.hc.gq[i].gl.bzr.Count; k++)
+                        AppMain.hc.gq[i].gl.B(AppMain.hc.gq[i].gl.bzr[k]);
+                }
+            }
+            catch (Exception ex)
+            {
+                GE.jnr(ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// The border is 1 while the window is active and 0 otherwise, which marks whether it has
+        /// focus.
+        /// </summary>
+        private void MetroWindow_Activated(object sender, EventArgs e)
+        {
+            this.BorderThickness = new Thickness(1);
+        }
+
+        private void MetroWindow_Deactivated(object sender, EventArgs e)
+        {
+            this.BorderThickness = new Thickness(0);
+        }
+
+        /// <summary>
+        /// Restores the bounds saved by SaveSettings, defaulting to 0, 0 and the 397 by 315 size
+        /// the markup declares. It then passes the texts for keys logform34 and logform29, each
+        /// followed by the assembly version, to GE.C and GE.jnr.
+        /// </summary>
+        private void LogForm_Shown(object sender, RoutedEventArgs e)
+        {
+            this.Left = AppMain.gt.J("logform95", 0);
+            this.Top = AppMain.gt.J("logform96", 0);
+            this.Width = AppMain.gt.J("logform97", 397);
+            this.Height = AppMain.gt.J("logform98", 315);
+
+            GE.C(string.Concat(AppMain.hj.A("logform34"), Assembly.GetExecutingAssembly().GetName().Version.ToString()));
+            GE.jnr(string.Concat(AppMain.hj.A("logform29"), Assembly.GetExecutingAssembly().GetName().Version.ToString()));
+        }
+
+        private void tsLogs_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            
+        }
+
+        /// <summary>
+        /// Handler of the tab context menu's Close item, acting on the selected tab. The TabColor
+        /// is kept and marked disabled, so the box and its text survive, and the next WriteLine for
+        /// that name puts the tab back. Errors are ignored.
+        /// </summary>
+        private void MenuItem_Click(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                if (tsLogs.SelectedItem == null)
+                    return;
+                // The header serves as the dictionary key, because CreateNewTab and
+                // AddPreviousLogLine both set Header to the log name.
+                var name = (string)((TabItem)tsLogs.SelectedItem).Header;
+                this.tsLogs.Items.Remove(this.tsLogs.SelectedItem);
+                if (_logs.ContainsKey(name))
+                {
+                    _logs[name].enabled = false;
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// State for one log. rtb outlives its tab, enabled tells whether its TabItem is currently
+        /// in tsLogs, defaultColor colours unmarked text in WriteLine, and name is both the key and
+        /// the header.
+        /// </summary>
+        private sealed class TabColor
+        {
+            public System.Windows.Controls.RichTextBox rtb;
+            public bool enabled;
+            public System.Drawing.Color defaultColor;
+            public string name;
+
+            public TabColor()
+            {
+                // Same colour as the box's initial Foreground, so unmarked segments match it.
+                defaultColor = System.Drawing.Color.DarkSeaGreen;
+            }
+        }
+
+        /// <summary>
+        /// One parsed piece of a WriteLine string, paired with the colour chosen for it.
+        /// </summary>
+        private struct ColoredText
+        {
+            public string text;
+            public System.Drawing.Color color;
+        }
+    }
+}
