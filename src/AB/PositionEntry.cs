@@ -12,7 +12,6 @@ using System.Drawing.Imaging;
 using ArcheBuddy.Bot.Classes;
 using MahApps.Metro.Controls;
 using System.Xml.Serialization;
-using Buddy.Auth;
 
 namespace AB {
     sealed class PositionEntry : Control {

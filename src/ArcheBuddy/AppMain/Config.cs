@@ -8,8 +8,9 @@ using System.Xml;
 using A;
 using YF;
 
-namespace ArcheBuddy.AppMain
+namespace ArcheBuddy
 {
+    internal static partial class AppMain {
     internal sealed class Config
     {
         public sealed class MacroHotkeyInformation
@@ -1054,6 +1055,16 @@ namespace ArcheBuddy.AppMain
             return num;
         }
 
+        public double GetDouble(string key, double defaultDouble)
+        {
+            double num;
+            if (double.TryParse(this.FindValue(key), System.Globalization.NumberStyles.Float, UED.A(), out num))
+            {
+                return num;
+            }
+            return defaultDouble;
+        }
+
         public string FindValue(string key)
         {
             try
@@ -1076,5 +1087,6 @@ namespace ArcheBuddy.AppMain
             }
             return "";
         }
+    }
     }
 }

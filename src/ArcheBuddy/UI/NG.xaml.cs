@@ -326,16 +326,16 @@ namespace ArcheBuddy.UI
 
         /// <summary>
         /// Stores Left, Top, Width and Height under keys logform95 to logform98, which
-        /// LogForm_Shown reads back, then calls AppMain.gt.A(true). The returned flags are not
+        /// LogForm_Shown reads back, then calls AppMain.gt.Save(true). The returned flags are not
         /// checked.
         /// </summary>
         internal void SaveSettings()
         {
-            bool configResult = AppMain.gt.A("logform95", base.Left);
-            bool configResult1 = AppMain.gt.A("logform96", base.Top);
-            bool configResult2 = AppMain.gt.A("logform97", base.Width);
-            bool configResult3 = AppMain.gt.A("logform98", base.Height);
-            bool configResult4 = AppMain.gt.A(true);
+            bool configResult = AppMain.gt.SetDouble("logform95", base.Left);
+            bool configResult1 = AppMain.gt.SetDouble("logform96", base.Top);
+            bool configResult2 = AppMain.gt.SetDouble("logform97", base.Width);
+            bool configResult3 = AppMain.gt.SetDouble("logform98", base.Height);
+            bool configResult4 = AppMain.gt.Save(true);
         }
 
         /// <summary>
@@ -912,10 +912,10 @@ namespace ArcheBuddy.UI
         /// </summary>
         private void LogForm_Shown(object sender, RoutedEventArgs e)
         {
-            this.Left = AppMain.gt.J("logform95", 0);
-            this.Top = AppMain.gt.J("logform96", 0);
-            this.Width = AppMain.gt.J("logform97", 397);
-            this.Height = AppMain.gt.J("logform98", 315);
+            this.Left = AppMain.gt.GetDouble("logform95", 0);
+            this.Top = AppMain.gt.GetDouble("logform96", 0);
+            this.Width = AppMain.gt.GetDouble("logform97", 397);
+            this.Height = AppMain.gt.GetDouble("logform98", 315);
 
             GE.C(string.Concat(AppMain.hj.A("logform34"), Assembly.GetExecutingAssembly().GetName().Version.ToString()));
             GE.jnr(string.Concat(AppMain.hj.A("logform29"), Assembly.GetExecutingAssembly().GetName().Version.ToString()));

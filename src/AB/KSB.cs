@@ -1,0 +1,11 @@
+/*
+ * The position strip's own settings.
+ */
+namespace AB {
+    sealed class KSB {
+        /// <summary>
+        /// Whether the strip shows the player's position beside the note box.
+        /// </summary>
+        public bool cpa = true;
+    }
+}

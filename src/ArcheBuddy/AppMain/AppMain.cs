@@ -1,0 +1,82 @@
+/*
+ * The start of the program. Main loads the settings, builds the windows that the menus show,
+ * links GE.C to the log window's main tab and runs the log window. The fields hold no type from
+ * WPF (the windows are dynamic), so that code running without WPF can still use Config, hj and
+ * the rest of this class.
+ */
+using System;
+using System.Windows;
+using A;
+using ArcheBuddy.AppRes;
+using ArcheBuddy.UI;
+
+namespace ArcheBuddy
+{
+    internal static partial class AppMain
+    {
+        private const string SettingsFile = "settings.xml";
+
+        /// <summary>
+        /// True once the start has finished; the menu handlers act only then.
+        /// </summary>
+        internal static bool A;
+
+        /// <summary>
+        /// The program's settings.
+        /// </summary>
+        internal static Config gt;
+
+        /// <summary>
+        /// The localizer. It is created here rather than in Main, so Config's error paths have it
+        /// without a start.
+        /// </summary>
+        internal static readonly Localizer hj = new Localizer();
+
+        internal static readonly XD he = new XD();
+
+        /// <summary>
+        /// The account manager, plugin editor, settings and plugin manager windows.
+        /// </summary>
+        internal static dynamic gu;
+
+        internal static dynamic gx;
+
+        internal static dynamic gy;
+
+        internal static dynamic gz;
+
+        internal static readonly PluginHost hc = new PluginHost();
+
+        [STAThread]
+        internal static void Main()
+        {
+            Application application = new Application();
+            gt = new Config();
+            gt.Load(SettingsFile);
+            gu = CreateWindow("common6");
+            gx = CreateWindow("scriptform43");
+            gy = CreateWindow("menu20");
+            gz = CreateWindow("widgetform34");
+            LogForm logForm = new LogForm();
+            GE.LogWriter = text => logForm.WriteLine(text);
+            A = true;
+            application.Run(logForm);
+        }
+
+        /// <summary>
+        /// A window whose contents lie beyond this code, titled with its menu text. Closing only
+        /// hides it, so the menus can show it again.
+        /// </summary>
+        private static dynamic CreateWindow(string key)
+        {
+            Window window = new Window();
+            window.Title = hj.A(key);
+            window.Closing += (sender, e) =>
+            {
+                e.Cancel = true;
+                window.Hide();
+            };
+            return window;
+        }
+    }
+}

@@ -1,0 +1,14 @@
+/*
+ * One entry of a SqlTaggedItem list.
+ */
+using ArcheBuddy.Bot.Classes;
+
+namespace ArcheBuddy.SQL
+{
+    public class SqlItem : MarshalProxy
+    {
+        internal SqlItem()
+        {
+        }
+    }
+}
