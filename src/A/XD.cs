@@ -1,5 +1,5 @@
 /*
- * Tells the windows that their texts must be read again, as after a change of language.
+ * Tells the windows to read their texts again; the log window reruns RefreshMenu on it.
  */
 namespace A
 {
