@@ -127,6 +127,7 @@ namespace ArcheBuddy.UI
                 notifyIcon1.ContextMenu = notifyIconContext;
                 notifyIcon1.Text = "ArcheBuddy";
                 notifyIcon1.Visible = true;
+                notifyIcon1.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(notifyIcon1_MouseDoubleClick);
 
                 // Every raise of AppMain.he.A now reruns RefreshMenu, rewriting all menu texts and
                 // the title. The subscription is never removed.
@@ -299,7 +300,7 @@ namespace ArcheBuddy.UI
         /// Shows AppMain.gu only when it is not visible. Unlike the menu handlers, it does not
         /// activate it.
         /// </summary>
-        private void notifyIcon1_MouseDoubleClick(object sender, System.Windows.Input.MouseEventArgs e)
+        private void notifyIcon1_MouseDoubleClick(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             if (!AppMain.gu.IsVisible)
                 AppMain.gu.Show();
