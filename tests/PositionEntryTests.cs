@@ -56,15 +56,16 @@ public class PositionEntryTests
     }
 
     [Fact]
-    public void ThousandsKeepNoCommaAndAnUnknownPositionLeavesTheLabel()
+    public void ThousandsKeepOneDotAndAnUnknownPositionLeavesTheLabel()
     {
         PositionEntry strip = this.Strip(true, 1234.5, 0, 0);
-        Assert.Equal("1.234.50,0.00,0.00", PositionLabel(strip).Text);
+        Assert.Equal("1234.50,0.00,0.00", PositionLabel(strip).Text);
+        Assert.Equal("1234.50,0.00,0.00", PressAndReadClipboard(strip));
 
         this.core.PlayerPosition = null;
         strip.UpdatePosition();
 
-        Assert.Equal("1.234.50,0.00,0.00", PositionLabel(strip).Text);
+        Assert.Equal("1234.50,0.00,0.00", PositionLabel(strip).Text);
     }
 
     [Fact]

@@ -89,16 +89,16 @@ namespace AB {
                         Label obj = label_position;
                         string[] array = new string[5];
                         double num = _core.PlayerPosition.X;
-                        // X=12.5, Y=3, Z=-7.25 yields "12.50,3.00,-7.25"; any comma the format
-                        // produces becomes a dot, so the only commas left are the ones between
-                        // coordinates.
-                        array[0] = num.ToString("#,##0.00").Replace(',', '.');
+                        // X=12.5, Y=3, Z=-7.25 yields "12.50,3.00,-7.25" and X=1234.5 "1234.50"; a
+                        // decimal comma becomes a dot, so the only commas left are the ones
+                        // between coordinates.
+                        array[0] = num.ToString("0.00").Replace(',', '.');
                         array[1] = ",";
                         num = _core.PlayerPosition.Y;
-                        array[2] = num.ToString("#,##0.00").Replace(',', '.');
+                        array[2] = num.ToString("0.00").Replace(',', '.');
                         array[3] = ",";
                         num = _core.PlayerPosition.Z;
-                        array[4] = num.ToString("#,##0.00").Replace(',', '.');
+                        array[4] = num.ToString("0.00").Replace(',', '.');
                         obj.Text = string.Concat(array);
                     }
                 }
@@ -144,13 +144,13 @@ namespace AB {
                         string text;
                         string[] array = new string[5];
                         double num = _core.PlayerPosition.X;
-                        array[0] = num.ToString("#,##0.00").Replace(',', '.');
+                        array[0] = num.ToString("0.00").Replace(',', '.');
                         array[1] = ",";
                         num = _core.PlayerPosition.Y;
-                        array[2] = num.ToString("#,##0.00").Replace(',', '.');
+                        array[2] = num.ToString("0.00").Replace(',', '.');
                         array[3] = ",";
                         num = _core.PlayerPosition.Z;
-                        array[4] = num.ToString("#,##0.00").Replace(',', '.');
+                        array[4] = num.ToString("0.00").Replace(',', '.');
                         text = string.Concat(array);
                         Clipboard.SetText(text);
                     }
