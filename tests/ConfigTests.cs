@@ -57,6 +57,13 @@ public class ConfigTests : IDisposable
         config.TradeEnabled = false;
         config.UIColor = new byte[] { 1, 20, 255 };
         config.MaxSellItems = 0;
+        string separator = ((char)LTB.A(67780)).ToString();
+        config.MoveForwardHotkey = KTB.A(89298) + "F5";
+        config.ShowRoutesHotkey = "F6";
+        config.ShowAuctionHotkey = "F7";
+        config.ModeratorSoundPath = "a.wav" + separator + "b.wav";
+        config.NewChatSoundPath = "n.wav";
+        config.ImportantLogMessages = "12" + separator + "7";
 
         Config reloaded = this.Loaded();
 
@@ -65,6 +72,13 @@ public class ConfigTests : IDisposable
         Assert.Equal(new byte[] { 1, 20, 255 }, reloaded.UIColor);
         // A count below one falls back to the default.
         Assert.Equal(10, reloaded.MaxSellItems);
+        // The keys, paths and characters derived from the saved strings are rebuilt on load.
+        Assert.Equal(new List<Keys> { (Keys)LTB.A(67896), Keys.F5 }, reloaded.MoveForwardKeys);
+        Assert.Equal(new List<Keys> { Keys.F6 }, reloaded.ShowRoutesKeys);
+        Assert.Equal(new List<Keys> { Keys.F7 }, reloaded.ShowAuctionKeys);
+        Assert.Equal(new[] { "a.wav", "b.wav" }, reloaded.ModeratorSoundPaths);
+        Assert.Equal(new[] { "n.wav" }, reloaded.NewChatSoundPaths);
+        Assert.Equal(new uint[] { 12, 7 }, reloaded.FilteredCharacters);
     }
 
     [Fact]

@@ -222,9 +222,9 @@ namespace ArcheBuddy
                 this.weaponNamePlates = this.GetString(KTB.A(89234), "");
                 this.uiColor = this.GetBytes(KTB.A(89199));
                 this.antiIdleHotkey = this.GetString(KTB.A(88792), "");
-                this.moveForwardHotkey = this.GetString(KTB.A(88807), "");
-                this.showRoutesHotkey = this.GetString(KTB.A(88840), "");
-                this.showAuctionHotkey = this.GetString(KTB.A(88869), "");
+                this.MoveForwardHotkey = this.GetString(KTB.A(88807), "");
+                this.ShowRoutesHotkey = this.GetString(KTB.A(88840), "");
+                this.ShowAuctionHotkey = this.GetString(KTB.A(88869), "");
                 this.showTimers = this.GetBool(KTB.A(88898), LTB.A(67692) != 0);
                 this.customText = this.GetString(KTB.A(115892), KTB.A(115917));
                 this.ReadMacroHistory(KTB.A(89440), ref this.Macros);
@@ -240,9 +240,9 @@ namespace ArcheBuddy
                 this.antiIdleRate = this.GetInt(KTB.A(88561));
                 this.maxSellItems = this.GetInt(KTB.A(88596));
                 this.friendSoundPath = this.GetString(KTB.A(88639), "");
-                this.moderatorSoundPath = this.GetString(KTB.A(88668), "");
-                this.newChatSoundPath = this.GetString(KTB.A(88699), "");
-                this.importantLogMessages = this.GetString(KTB.A(89151), "");
+                this.ModeratorSoundPath = this.GetString(KTB.A(88668), "");
+                this.NewChatSoundPath = this.GetString(KTB.A(88699), "");
+                this.ImportantLogMessages = this.GetString(KTB.A(89151), "");
                 return LTB.A(67716) != 0;
             }
             catch (Exception ex)
@@ -268,7 +268,7 @@ namespace ArcheBuddy
                 {
                     this.weaponNamePlates = value;
                 }
-                this.SetString(KTB.A(89234), value);
+                this.SetString(KTB.A(89234), this.weaponNamePlates);
                 this.Save(LTB.A(67724) != 0);
             }
         }
@@ -862,7 +862,9 @@ namespace ArcheBuddy
                                     }
                                     else if (num == LTB.A(68048))
                                     {
-                                        macro.Modifier = LTB.A(68052);
+                                        int num3 = LTB.A(68052);
+                                        int.TryParse(xmlNode3.InnerText, out num3);
+                                        macro.Modifier = num3;
                                     }
                                     else if (num == LTB.A(68056))
                                     {
