@@ -9,6 +9,7 @@
  * reads those bounds back.
  */
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Reflection;
@@ -46,7 +47,7 @@ namespace ArcheBuddy.UI
         /// Keyed by tab name, which is also the TabItem header. An entry stays here after its tab
         /// is closed, with enabled set to false.
         /// </summary>
-        private Dictionary<string, TabColor> _logs = new Dictionary<string, TabColor>();
+        private ConcurrentDictionary<string, TabColor> _logs = new ConcurrentDictionary<string, TabColor>();
 
         public LogForm():base()
         {
@@ -69,7 +70,7 @@ namespace ArcheBuddy.UI
                 // Makes the window's own properties, such as mi1 and mi2, the source for bindings.
                 this.DataContext = this;
                 
-                _logs = new Dictionary<string, TabColor>();
+                _logs = new ConcurrentDictionary<string, TabColor>();
                 // Notify Icon in the taskbar (system tray besides the clock)
                 System.ComponentModel.IContainer components = new System.ComponentModel.Container();
                 System.Windows.Forms.ContextMenu notifyIconContext = new System.Windows.Forms.ContextMenu();
@@ -186,6 +187,10 @@ namespace ArcheBuddy.UI
             {
                 try
                 {
+                    // Actions run one at a time on the window's thread, so a second caller that
+                    // found no tab for the same name finds the first one's here.
+                    if (_logs.ContainsKey(tabName))
+                        return;
 
                     var textbox = new System.Windows.Controls.RichTextBox();
                     textbox.Name = "tbox";
@@ -572,8 +577,7 @@ namespace ArcheBuddy.UI
 
         /// <summary>
         /// Converts the System.Drawing colour to a WPF brush channel by channel, alpha included,
-        /// and sets it as the box's Foreground. This recolours every line already in the box, not
-        /// only later ones.
+        /// and sets it as the box's Foreground. Lines that AppendText added keep their own colour.
         /// </summary>
         internal void SetTextColor(System.Drawing.Color cor, string a = "[Main]")
         {
@@ -613,8 +617,9 @@ namespace ArcheBuddy.UI
         }
 
         /// <summary>
-        /// Adds a as a new paragraph at the end of log c, creating the tab first if needed. Each
-        /// call adds its own paragraph, so every segment from WriteLine starts on a new line.
+        /// Adds a in colour b as a new paragraph at the end of log c, creating the tab first if
+        /// needed. Each call adds its own paragraph, so every segment from WriteLine starts on a new
+        /// line.
         /// </summary>
         internal void AppendText(string a, System.Drawing.Color b, bool isNewLine = true, string c = "[Main]")
         {
@@ -630,7 +635,7 @@ namespace ArcheBuddy.UI
                 {
                     try
                     {
-                        var para = new Paragraph(new Run(a));
+                        var para = new Paragraph(new Run(a) { Foreground = new SolidColorBrush(System.Windows.Media.Color.FromArgb(b.A, b.R, b.G, b.B)) });
                         // Zero margin removes the default paragraph spacing, so lines sit directly
                         // under one another.
                         para.Margin = new Thickness(0);
@@ -709,10 +714,16 @@ namespace ArcheBuddy.UI
                     ColoredText tup = new ColoredText();
                     string colorName = a.Substring(6, start - 6);
                     tup.text = a.Substring(start + 1, end - start - 1);
-                    // An unrecognised colour name makes this conversion throw. The outer catch
-                    // swallows the exception, and nothing from this call is written, because
-                    // appending starts only after parsing.
-                    tup.color = (System.Drawing.Color)TypeDescriptor.GetConverter(typeof(System.Drawing.Color)).ConvertFromString(colorName);
+                    // An unrecognised colour name makes this conversion throw, and the segment
+                    // keeps the default colour.
+                    tup.color = log.defaultColor;
+                    try
+                    {
+                        tup.color = (System.Drawing.Color)TypeDescriptor.GetConverter(typeof(System.Drawing.Color)).ConvertFromString(colorName);
+                    }
+                    catch (Exception)
+                    {
+                    }
                     // Seven is the length of "#[/cor]". In the example, end + 7 is 18, which
                     // leaves "cd".
                     a = a.Substring(end + 7);
@@ -941,6 +952,8 @@ namespace ArcheBuddy.UI
                 // The header serves as the dictionary key, because CreateNewTab and
                 // AddPreviousLogLine both set Header to the log name.
                 var name = (string)((TabItem)tsLogs.SelectedItem).Header;
+                // The box leaves the closed TabItem, so that a new one can take it.
+                ((TabItem)tsLogs.SelectedItem).Content = null;
                 this.tsLogs.Items.Remove(this.tsLogs.SelectedItem);
                 if (_logs.ContainsKey(name))
                 {
