@@ -29,7 +29,7 @@ using System.Windows.Media;
 namespace ArcheBuddy.UI
 {
     /// <summary>
-    /// Interaction logic for NG.xaml
+    /// Interaction logic for LogForm.xaml
     /// </summary>
     internal sealed partial class LogForm : MetroWindow
     {
