@@ -187,23 +187,23 @@ public class ConfigTests : IDisposable
     [Fact]
     public void AGridWithAColourColumnSurvivesSaveAndRead()
     {
-        Func<K> grid = () =>
+        Func<DataGridView> grid = () =>
         {
-            K created = new K();
+            DataGridView created = new DataGridView();
             created.AllowUserToAddRows = false;
             created.Columns.Add("name", "name");
             created.Columns.Add("colour", "colour");
             created.Rows.Add(2);
             return created;
         };
-        K saved = grid();
+        DataGridView saved = grid();
         saved.Rows[0].SetValues("alpha", Color.Red);
         saved.Rows[1].SetValues("beta", Color.FromArgb(10, 20, 30));
         Config config = this.Loaded();
         Assert.True(config.SaveDataGridView("grid", saved));
         config.Save(true);
 
-        K read = grid();
+        DataGridView read = grid();
         Assert.True(this.Loaded().ReadDataGridView("grid", ref read, 1));
 
         Assert.Equal("alpha", read.Rows[0].Cells[0].Value);

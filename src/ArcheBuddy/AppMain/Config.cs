@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Runtime.Serialization.Json;
+using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 using A;
@@ -144,7 +146,7 @@ namespace ArcheBuddy
             this.MoveForwardKeys = new List<Keys>();
             this.ShowRoutesKeys = new List<Keys>();
             this.ShowAuctionKeys = new List<Keys>();
-            this.ConfigDoc = QTI.A;
+            this.ConfigDoc = new XmlDocument();
             this.CurrentConfigFile = KTB.A(115665);
         }
 
@@ -169,7 +171,7 @@ namespace ArcheBuddy
                     return LTB.A(67664) != 0;
                 }
                 this.ConfigDoc = new XmlDocument();
-                XmlTextWriter xmlTextWriter = new XmlTextWriter(KTB.A(115848) + file, MAC.A());
+                XmlTextWriter xmlTextWriter = new XmlTextWriter(KTB.A(115848) + file, Encoding.UTF8);
                 xmlTextWriter.WriteStartDocument(LTB.A(67668) != 0);
                 xmlTextWriter.WriteStartElement(KTB.A(115220));
                 xmlTextWriter.WriteEndElement();
@@ -791,7 +793,7 @@ namespace ArcheBuddy
 
         public bool SetInt(string Key, int Value)
         {
-            return this.SetValue(Key, Value.ToString(UED.A()));
+            return this.SetValue(Key, Value.ToString(CultureInfo.InvariantCulture));
         }
 
         public bool SetString(string Key, string Value)
@@ -801,7 +803,7 @@ namespace ArcheBuddy
 
         public bool SetDouble(string Key, double Value)
         {
-            return this.SetValue(Key, Value.ToString(UED.A()));
+            return this.SetValue(Key, Value.ToString(CultureInfo.InvariantCulture));
         }
 
         public bool ReadTimerEvents(ref List<EventDataGrid> outEvents)
@@ -816,7 +818,7 @@ namespace ArcheBuddy
                     if (@string != "")
                     {
                         MemoryStream memoryStream = new MemoryStream();
-                        memoryStream.Write(MAC.A().GetBytes(@string), LTB.A(68004), MAC.A().GetByteCount(@string));
+                        memoryStream.Write(Encoding.UTF8.GetBytes(@string), LTB.A(68004), Encoding.UTF8.GetByteCount(@string));
                         memoryStream.Position = LTB.A(68008);
                         outEvents.Add((EventDataGrid)dataContractJsonSerializer.ReadObject(memoryStream));
                     }
@@ -885,7 +887,7 @@ namespace ArcheBuddy
             return LTB.A(68064) != 0;
         }
 
-        public bool ReadDataGridView(string section, ref K grid, sbyte colorColumn = -1)
+        public bool ReadDataGridView(string section, ref DataGridView grid, sbyte colorColumn = -1)
         {
             try
             {
@@ -901,13 +903,13 @@ namespace ArcheBuddy
                                 int column = LTB.A(68072);
                                 foreach (XmlNode cellNode in rowNode.ChildNodes)
                                 {
-                                    Color color = FQE.A();
+                                    Color color = Color.Empty;
                                     bool isColor = LTB.A(68076) != 0;
                                     try
                                     {
                                         if (colorColumn == column)
                                         {
-                                            color = AYG.A(cellNode.InnerText);
+                                            color = ColorParser.Parse(cellNode.InnerText);
                                             isColor = LTB.A(68080) != 0;
                                         }
                                     }
@@ -1060,7 +1062,7 @@ namespace ArcheBuddy
         public double GetDouble(string key, double defaultDouble)
         {
             double num;
-            if (double.TryParse(this.FindValue(key), System.Globalization.NumberStyles.Float, UED.A(), out num))
+            if (double.TryParse(this.FindValue(key), NumberStyles.Float, CultureInfo.InvariantCulture, out num))
             {
                 return num;
             }

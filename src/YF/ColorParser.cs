@@ -9,9 +9,9 @@ using System.Text.RegularExpressions;
 
 namespace YF
 {
-    internal static class AYG
+    internal static class ColorParser
     {
-        internal static Color A(string text)
+        internal static Color Parse(string text)
         {
             Match match = Regex.Match(text, @"^Color \[A=(\d+), R=(\d+), G=(\d+), B=(\d+)\]$");
             if (match.Success)
