@@ -98,14 +98,14 @@ public class ConfigTests : IDisposable
         Config config = new Config();
         Assert.True(config.Save(this.file));
         string before = File.ReadAllText(this.file);
-        GE.LogWriter = shown.Add;
+        Log.LogWriter = shown.Add;
         try
         {
             config.AntiIdleRate = 5;
         }
         finally
         {
-            GE.LogWriter = null;
+            Log.LogWriter = null;
         }
 
         Assert.Equal(before, File.ReadAllText(this.file));

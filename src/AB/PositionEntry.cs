@@ -131,7 +131,7 @@ namespace AB {
 
         /// <summary>
         /// Reads the live position rather than the label, so it copies even when cpa is off; any
-        /// exception is passed as full text to GE.jnr instead of leaving the event.
+        /// exception is passed as full text to Log.Debug instead of leaving the event.
         /// </summary>
         private void textBox_note_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
@@ -158,7 +158,7 @@ namespace AB {
             }
             catch (Exception ex)
             {
-                GE.jnr(ex.ToString());
+                Log.Debug(ex.ToString());
             }
         }
         /// <summary>

@@ -1,6 +1,6 @@
 /*
  * The start of the program. Main loads the settings, builds the windows that the menus show,
- * links GE.C to the log window's main tab and runs the log window. The fields hold no type from
+ * links Log.Write to the log window's main tab and runs the log window. The fields hold no type from
  * WPF (the windows are dynamic), so that code running without WPF can still use Config, hj and
  * the rest of this class.
  */
@@ -58,7 +58,7 @@ namespace ArcheBuddy
             gy = CreateWindow("menu20");
             gz = CreateWindow("widgetform34");
             LogForm logForm = new LogForm();
-            GE.LogWriter = text => logForm.WriteLine(text);
+            Log.LogWriter = text => logForm.WriteLine(text);
             A = true;
             application.Run(logForm);
         }

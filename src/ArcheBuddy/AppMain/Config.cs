@@ -208,7 +208,7 @@ namespace ArcheBuddy
             }
             catch (Exception ex)
             {
-                GE.jnr(ex.ToString());
+                Log.Debug(ex.ToString());
                 return LTB.A(67680) != 0;
             }
         }
@@ -249,7 +249,7 @@ namespace ArcheBuddy
             }
             catch (Exception ex)
             {
-                GE.jnr(ex.ToString());
+                Log.Debug(ex.ToString());
                 return LTB.A(67720) != 0;
             }
         }
@@ -732,17 +732,17 @@ namespace ArcheBuddy
                 }
                 catch (Exception ex)
                 {
-                    GE.C(ArcheBuddy.AppMain.hj.A(KTB.A(46603)) + file);
-                    GE.C(ex.ToString());
-                    GE.jnr(KTB.A(115588) + file);
+                    Log.Write(ArcheBuddy.AppMain.hj.A(KTB.A(46603)) + file);
+                    Log.Write(ex.ToString());
+                    Log.Debug(KTB.A(115588) + file);
                     this.bConfigLoaded = LTB.A(67960) != 0;
                     return LTB.A(67964) != 0;
                 }
             }
             catch (Exception ex)
             {
-                GE.jnr(ex.ToString());
-                GE.jnr(KTB.A(115588) + file);
+                Log.Debug(ex.ToString());
+                Log.Debug(KTB.A(115588) + file);
                 this.bConfigLoaded = LTB.A(67968) != 0;
                 return LTB.A(67972) != 0;
             }
@@ -759,14 +759,14 @@ namespace ArcheBuddy
                 }
                 else
                 {
-                    GE.C(ArcheBuddy.AppMain.hj.A(KTB.A(46865)) + this.CurrentConfigFile);
+                    Log.Write(ArcheBuddy.AppMain.hj.A(KTB.A(46865)) + this.CurrentConfigFile);
                 }
             }
             catch (Exception ex)
             {
-                GE.C(ArcheBuddy.AppMain.hj.A(KTB.A(46865)) + this.CurrentConfigFile);
-                GE.C(ex.ToString());
-                GE.jnr(ex.ToString());
+                Log.Write(ArcheBuddy.AppMain.hj.A(KTB.A(46865)) + this.CurrentConfigFile);
+                Log.Write(ex.ToString());
+                Log.Debug(ex.ToString());
                 return LTB.A(67980) != 0;
             }
             return LTB.A(67984) != 0;
@@ -826,7 +826,7 @@ namespace ArcheBuddy
             }
             catch (Exception ex)
             {
-                GE.jnr(ex.ToString());
+                Log.Debug(ex.ToString());
                 for (int j = LTB.A(68020); j < LTB.A(68028); j += LTB.A(68024))
                 {
                     outEvents.Add(new EventDataGrid());
@@ -977,7 +977,7 @@ namespace ArcheBuddy
             }
             catch (Exception ex)
             {
-                GE.jnr(ex.ToString());
+                Log.Debug(ex.ToString());
                 result = LTB.A(68116) != 0;
             }
             return result;
@@ -1009,7 +1009,7 @@ namespace ArcheBuddy
             }
             catch (Exception ex)
             {
-                GE.jnr(ex.ToString());
+                Log.Debug(ex.ToString());
                 result = LTB.A(68128) != 0;
             }
             return result;
@@ -1086,7 +1086,7 @@ namespace ArcheBuddy
             }
             catch (Exception ex)
             {
-                GE.jnr(ex.ToString());
+                Log.Debug(ex.ToString());
                 return "";
             }
             return "";

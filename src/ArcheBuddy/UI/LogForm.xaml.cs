@@ -137,9 +137,9 @@ namespace ArcheBuddy.UI
 
             catch (Exception ex)
             {
-                // Any failure here is passed to GE.jnr as text and swallowed, so the window can
+                // Any failure here is passed to Log.Debug as text and swallowed, so the window can
                 // exist with a partly built menu or without a tray icon.
-                GE.jnr(ex.ToString());
+                Log.Debug(ex.ToString());
             }
         }
 
@@ -164,7 +164,7 @@ namespace ArcheBuddy.UI
                 }
                 catch (Exception ex)
                 {
-                    GE.jnr(ex.ToString());
+                    Log.Debug(ex.ToString());
                 }
             };
 
@@ -236,7 +236,7 @@ namespace ArcheBuddy.UI
                 }
                 catch (Exception ex)
                 {
-                    GE.jnr(ex.ToString());
+                    Log.Debug(ex.ToString());
                 }
             };
 
@@ -326,7 +326,7 @@ namespace ArcheBuddy.UI
             }
             catch (Exception ex)
             {
-                GE.jnr(ex.ToString());
+                Log.Debug(ex.ToString());
             }
         }
 
@@ -378,7 +378,7 @@ namespace ArcheBuddy.UI
             }
             catch (Exception ex)
             {
-                GE.jnr(ex.ToString());
+                Log.Debug(ex.ToString());
             }
         }
 
@@ -399,7 +399,7 @@ namespace ArcheBuddy.UI
             }
             catch (Exception ex)
             {
-                GE.jnr(ex.ToString());
+                Log.Debug(ex.ToString());
             }
         }
 
@@ -421,7 +421,7 @@ namespace ArcheBuddy.UI
             }
             catch (Exception ex)
             {
-                GE.jnr(ex.ToString());
+                Log.Debug(ex.ToString());
             }
         }
 
@@ -442,7 +442,7 @@ namespace ArcheBuddy.UI
             }
             catch (Exception ex)
             {
-                GE.jnr(ex.ToString());
+                Log.Debug(ex.ToString());
             }
         }
 
@@ -462,13 +462,13 @@ namespace ArcheBuddy.UI
             }
             catch (Exception ex)
             {
-                GE.jnr(ex.ToString());
+                Log.Debug(ex.ToString());
             }
         }
 
         /// <summary>
         /// For each element of AppMain.hc.gq, passes every entry of its gl.bzr to gl.B. Both counts
-        /// are read again on each pass. An exception stops the loops at that point, and GE.jnr
+        /// are read again on each pass. An exception stops the loops at that point, and Log.Debug
         /// receives it.
         /// </summary>
         private void menu_showAllWidgets(object sender, EventArgs e)
@@ -487,7 +487,7 @@ namespace ArcheBuddy.UI
             }
             catch (Exception ex)
             {
-                GE.jnr(ex.ToString());
+                Log.Debug(ex.ToString());
             }
         }
 
@@ -510,7 +510,7 @@ namespace ArcheBuddy.UI
             }
             catch (Exception ex)
             {
-                GE.jnr(ex.ToString());
+                Log.Debug(ex.ToString());
             }
         }
 
@@ -535,7 +535,7 @@ namespace ArcheBuddy.UI
                     }
                     catch (Exception ex)
                     {
-                        GE.jnr(ex.ToString());
+                        Log.Debug(ex.ToString());
                     }
                 };
 
@@ -550,7 +550,7 @@ namespace ArcheBuddy.UI
             }
             catch (Exception ex)
             {
-                GE.jnr(ex.ToString());
+                Log.Debug(ex.ToString());
             }
         }
 
@@ -571,7 +571,7 @@ namespace ArcheBuddy.UI
             }
             catch (Exception ex)
             {
-                GE.jnr(ex.ToString());
+                Log.Debug(ex.ToString());
             }
         }
 
@@ -597,7 +597,7 @@ namespace ArcheBuddy.UI
                     }
                     catch (Exception ex)
                     {
-                        GE.jnr(ex.ToString());
+                        Log.Debug(ex.ToString());
                     }
                 };
 
@@ -612,7 +612,7 @@ namespace ArcheBuddy.UI
             }
             catch (Exception ex)
             {
-                GE.jnr(ex.ToString());
+                Log.Debug(ex.ToString());
             }
         }
 
@@ -643,7 +643,7 @@ namespace ArcheBuddy.UI
                     }
                     catch (Exception ex)
                     {
-                        GE.jnr(ex.ToString());
+                        Log.Debug(ex.ToString());
                     }
                 };
 
@@ -658,7 +658,7 @@ namespace ArcheBuddy.UI
             }
             catch (Exception ex)
             {
-                GE.jnr(ex.ToString());
+                Log.Debug(ex.ToString());
             }
         }
 
@@ -749,7 +749,7 @@ namespace ArcheBuddy.UI
             }
             catch (Exception ex)
             {
-                GE.jnr(ex.ToString());
+                Log.Debug(ex.ToString());
             }
         }
 
@@ -771,7 +771,7 @@ namespace ArcheBuddy.UI
             }
             catch (Exception ex)
             {
-                GE.jnr(ex.ToString());
+                Log.Debug(ex.ToString());
             }
         }
 
@@ -792,7 +792,7 @@ namespace ArcheBuddy.UI
             }
             catch (Exception ex)
             {
-                GE.jnr(ex.ToString());
+                Log.Debug(ex.ToString());
             }
         }
 
@@ -813,7 +813,7 @@ namespace ArcheBuddy.UI
             }
             catch (Exception ex)
             {
-                GE.jnr(ex.ToString());
+                Log.Debug(ex.ToString());
             }
         }
 
@@ -834,12 +834,12 @@ namespace ArcheBuddy.UI
             }
             catch (Exception ex)
             {
-                GE.jnr(ex.ToString());
+                Log.Debug(ex.ToString());
             }
         }
 
         /// <summary>
-        /// Same confirmation and shutdown as menu_Exit. Here, a failure is passed to GE.jnr.
+        /// Same confirmation and shutdown as menu_Exit. Here, a failure is passed to Log.Debug.
         /// </summary>
         private void ExitButton_Click(object sender, RoutedEventArgs e)
         {
@@ -853,7 +853,7 @@ namespace ArcheBuddy.UI
             }
             catch (Exception ex)
             {
-                GE.jnr(ex.ToString());
+                Log.Debug(ex.ToString());
             }
         }
 
@@ -876,7 +876,7 @@ namespace ArcheBuddy.UI
             }
             catch (Exception ex)
             {
-                GE.jnr(ex.ToString());
+                Log.Debug(ex.ToString());
             }
         }
 
@@ -899,7 +899,7 @@ namespace ArcheBuddy.UI
             }
             catch (Exception ex)
             {
-                GE.jnr(ex.ToString());
+                Log.Debug(ex.ToString());
             }
         }
 
@@ -920,7 +920,7 @@ namespace ArcheBuddy.UI
         /// <summary>
         /// Restores the bounds saved by SaveSettings, defaulting to 0, 0 and the 397 by 315 size
         /// the markup declares. It then passes the texts for keys logform34 and logform29, each
-        /// followed by the assembly version, to GE.C and GE.jnr.
+        /// followed by the assembly version, to Log.Write and Log.Debug.
         /// </summary>
         private void LogForm_Shown(object sender, RoutedEventArgs e)
         {
@@ -929,8 +929,8 @@ namespace ArcheBuddy.UI
             this.Width = AppMain.gt.GetDouble("logform97", 397);
             this.Height = AppMain.gt.GetDouble("logform98", 315);
 
-            GE.C(string.Concat(AppMain.hj.A("logform34"), Assembly.GetExecutingAssembly().GetName().Version.ToString()));
-            GE.jnr(string.Concat(AppMain.hj.A("logform29"), Assembly.GetExecutingAssembly().GetName().Version.ToString()));
+            Log.Write(string.Concat(AppMain.hj.A("logform34"), Assembly.GetExecutingAssembly().GetName().Version.ToString()));
+            Log.Debug(string.Concat(AppMain.hj.A("logform29"), Assembly.GetExecutingAssembly().GetName().Version.ToString()));
         }
 
         private void tsLogs_SelectionChanged(object sender, SelectionChangedEventArgs e)

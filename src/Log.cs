@@ -1,12 +1,12 @@
 /*
- * The program's two outputs: jnr appends a line to the debug log file in the working directory, and
- * C shows a text to the user in the log window's main tab, once the start has linked it through
- * LogWriter, and writes it to the debug log too.
+ * The program's two outputs: Debug appends a line to the debug log file in the working directory,
+ * and Write shows a text to the user in the log window's main tab, once the start has linked it
+ * through LogWriter, and writes it to the debug log too.
  */
 using System;
 using System.IO;
 
-internal static class GE
+internal static class Log
 {
     private const string DebugLogFile = "debug.log";
 
@@ -14,7 +14,7 @@ internal static class GE
 
     internal static Action<string> LogWriter;
 
-    internal static void jnr(string text)
+    internal static void Debug(string text)
     {
         lock (DebugLogLock)
         {
@@ -22,13 +22,13 @@ internal static class GE
         }
     }
 
-    internal static void C(string text)
+    internal static void Write(string text)
     {
         Action<string> logWriter = LogWriter;
         if (logWriter != null)
         {
             logWriter(text);
         }
-        jnr(text);
+        Debug(text);
     }
 }
