@@ -11,7 +11,7 @@ namespace ArcheBuddy
     {
         internal sealed class Plugin
         {
-            internal readonly Widgets gl = new Widgets();
+            internal readonly Widgets Widgets = new Widgets();
         }
 
         internal sealed class Widgets
@@ -19,19 +19,19 @@ namespace ArcheBuddy
             /// <summary>
             /// The plugin's widget forms.
             /// </summary>
-            internal readonly List<Form> bzr = new List<Form>();
+            internal readonly List<Form> Forms = new List<Form>();
 
-            internal void B(Form widget)
+            internal void Show(Form widget)
             {
                 widget.Show();
             }
 
-            internal void C(Form widget)
+            internal void Hide(Form widget)
             {
                 widget.Hide();
             }
         }
 
-        internal readonly List<Plugin> gq = new List<Plugin>();
+        internal readonly List<Plugin> Plugins = new List<Plugin>();
     }
 }

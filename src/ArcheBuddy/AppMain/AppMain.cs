@@ -1,8 +1,8 @@
 /*
  * The start of the program. Main loads the settings, builds the windows that the menus show,
- * links Log.Write to the log window's main tab and runs the log window. The fields hold no type from
- * WPF (the windows are dynamic), so that code running without WPF can still use Config, hj and
- * the rest of this class.
+ * links Log.Write to the log window's main tab and runs the log window. The fields hold no type
+ * from WPF (the windows are dynamic), so that code running without WPF can still use Config,
+ * Localizer and the rest of this class.
  */
 using System;
 using System.Windows;
@@ -19,47 +19,47 @@ namespace ArcheBuddy
         /// <summary>
         /// True once the start has finished; the menu handlers act only then.
         /// </summary>
-        internal static bool A;
+        internal static bool Started;
 
         /// <summary>
         /// The program's settings.
         /// </summary>
-        internal static Config gt;
+        internal static Config Settings;
 
         /// <summary>
         /// The localizer. It is created here rather than in Main, so Config's error paths have it
         /// without a start.
         /// </summary>
-        internal static readonly Localizer hj = new Localizer();
+        internal static readonly Localizer Localizer = new Localizer();
 
-        internal static readonly XD he = new XD();
+        internal static readonly TextsChangedEvent TextsChanged = new TextsChangedEvent();
 
         /// <summary>
         /// The account manager, plugin editor, settings and plugin manager windows.
         /// </summary>
-        internal static dynamic gu;
+        internal static dynamic AccountManagerWindow;
 
-        internal static dynamic gx;
+        internal static dynamic PluginEditorWindow;
 
-        internal static dynamic gy;
+        internal static dynamic SettingsWindow;
 
-        internal static dynamic gz;
+        internal static dynamic PluginManagerWindow;
 
-        internal static readonly PluginHost hc = new PluginHost();
+        internal static readonly PluginHost PluginHost = new PluginHost();
 
         [STAThread]
         internal static void Main()
         {
             Application application = new Application();
-            gt = new Config();
-            gt.Load(SettingsFile);
-            gu = CreateWindow("common6");
-            gx = CreateWindow("scriptform43");
-            gy = CreateWindow("menu20");
-            gz = CreateWindow("widgetform34");
+            Settings = new Config();
+            Settings.Load(SettingsFile);
+            AccountManagerWindow = CreateWindow("common6");
+            PluginEditorWindow = CreateWindow("scriptform43");
+            SettingsWindow = CreateWindow("menu20");
+            PluginManagerWindow = CreateWindow("widgetform34");
             LogForm logForm = new LogForm();
             Log.LogWriter = text => logForm.WriteLine(text);
-            A = true;
+            Started = true;
             application.Run(logForm);
         }
 
@@ -70,7 +70,7 @@ namespace ArcheBuddy
         private static dynamic CreateWindow(string key)
         {
             Window window = new Window();
-            window.Title = hj.A(key);
+            window.Title = Localizer.Translate(key);
             window.Closing += (sender, e) =>
             {
                 e.Cancel = true;

@@ -732,7 +732,7 @@ namespace ArcheBuddy
                 }
                 catch (Exception ex)
                 {
-                    Log.Write(ArcheBuddy.AppMain.hj.A(KTB.A(46603)) + file);
+                    Log.Write(ArcheBuddy.AppMain.Localizer.Translate(KTB.A(46603)) + file);
                     Log.Write(ex.ToString());
                     Log.Debug(KTB.A(115588) + file);
                     this.bConfigLoaded = LTB.A(67960) != 0;
@@ -759,12 +759,12 @@ namespace ArcheBuddy
                 }
                 else
                 {
-                    Log.Write(ArcheBuddy.AppMain.hj.A(KTB.A(46865)) + this.CurrentConfigFile);
+                    Log.Write(ArcheBuddy.AppMain.Localizer.Translate(KTB.A(46865)) + this.CurrentConfigFile);
                 }
             }
             catch (Exception ex)
             {
-                Log.Write(ArcheBuddy.AppMain.hj.A(KTB.A(46865)) + this.CurrentConfigFile);
+                Log.Write(ArcheBuddy.AppMain.Localizer.Translate(KTB.A(46865)) + this.CurrentConfigFile);
                 Log.Write(ex.ToString());
                 Log.Debug(ex.ToString());
                 return LTB.A(67980) != 0;

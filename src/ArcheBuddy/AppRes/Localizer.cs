@@ -10,7 +10,7 @@ namespace ArcheBuddy.AppRes
     {
         private readonly ResourceManager strings = new ResourceManager("ArcheBuddy.AppRes.Strings", typeof(Localizer).Assembly);
 
-        internal string A(string key)
+        internal string Translate(string key)
         {
             return this.strings.GetString(key) ?? key;
         }

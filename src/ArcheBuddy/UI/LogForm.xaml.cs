@@ -93,28 +93,28 @@ namespace ArcheBuddy.UI
                 // Index 0 uses key common6, the same key RefreshMenu gives the window menu's
                 // account manager item, so both menus show matching text. The entries below follow
                 // the same pattern with their own keys and handlers.
-                this.menuList[0].Text = AppMain.hj.A("common6");
+                this.menuList[0].Text = AppMain.Localizer.Translate("common6");
                 this.menuList[0].Click += new System.EventHandler(menu_showAccManager);
                 this.menuList[1].Index = 1;
-                this.menuList[1].Text = AppMain.hj.A("logform54");
+                this.menuList[1].Text = AppMain.Localizer.Translate("logform54");
                 this.menuList[1].Click += new System.EventHandler(menu_showAllWidgets);
                 this.menuList[2].Index = 2;
-                this.menuList[2].Text = AppMain.hj.A("logform55");
+                this.menuList[2].Text = AppMain.Localizer.Translate("logform55");
                 this.menuList[2].Click += new System.EventHandler(menu_hideAllWidgets);
                 this.menuList[3].Index = 3;
-                this.menuList[3].Text = AppMain.hj.A("logform35");
+                this.menuList[3].Text = AppMain.Localizer.Translate("logform35");
                 this.menuList[3].Click += new System.EventHandler(menu_showLogForm);
                 this.menuList[4].Index = 4;
-                this.menuList[4].Text = AppMain.hj.A("scriptform43");
+                this.menuList[4].Text = AppMain.Localizer.Translate("scriptform43");
                 this.menuList[4].Click += new System.EventHandler(menu_showScriptEditor);
                 this.menuList[5].Index = 5;
-                this.menuList[5].Text = AppMain.hj.A("widgetform34");
+                this.menuList[5].Text = AppMain.Localizer.Translate("widgetform34");
                 this.menuList[5].Click += new System.EventHandler(menu_showpluginManager);
                 this.menuList[6].Index = 6;
-                this.menuList[6].Text = AppMain.hj.A("menu20");
+                this.menuList[6].Text = AppMain.Localizer.Translate("menu20");
                 this.menuList[6].Click += new System.EventHandler(menu_showConfigForm);
                 this.menuList[7].Index = 7;
-                this.menuList[7].Text = AppMain.hj.A("logform56");
+                this.menuList[7].Text = AppMain.Localizer.Translate("logform56");
                 this.menuList[7].Click += new System.EventHandler(menu_Exit);
                 // RefreshMenu also sets the title, the tooltip and the markup menu headers, so it
                 // has to run after InitializeComponent has created those items.
@@ -130,9 +130,9 @@ namespace ArcheBuddy.UI
                 notifyIcon1.Visible = true;
                 notifyIcon1.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(notifyIcon1_MouseDoubleClick);
 
-                // Every raise of AppMain.he.A now reruns RefreshMenu, rewriting all menu texts and
-                // the title. The subscription is never removed.
-                AppMain.he.A += new XD.WD(this.RefreshMenu);
+                // Every raise of AppMain.TextsChanged now reruns RefreshMenu, rewriting all menu
+                // texts and the title. The subscription is never removed.
+                AppMain.TextsChanged.Raised += new TextsChangedEvent.Handler(this.RefreshMenu);
             }
 
             catch (Exception ex)
@@ -274,41 +274,42 @@ namespace ArcheBuddy.UI
 
         /// <summary>
         /// Rewrites the title, the tooltip, every window menu header and every tray entry from
-        /// AppMain.hj.A. It runs once from the constructor and again on each AppMain.he.A event. It
-        /// touches WPF elements directly, so it must run on the window's thread.
+        /// AppMain.Localizer. It runs once from the constructor and again on each raise of
+        /// AppMain.TextsChanged. It touches WPF elements directly, so it must run on the window's
+        /// thread.
         /// </summary>
         public void RefreshMenu()
         {
-            this.Title = AppMain.hj.A("logform52");
-            this.ToolTip = AppMain.hj.A("logform53");
-            this.ShowAccountManagersButton.Header = AppMain.hj.A("common6");
-            plugmanbutton.Header = AppMain.hj.A("widgetform34");
-            pluginEditorButton.Header = AppMain.hj.A("scriptform43");
-            SettingsButton.Header = AppMain.hj.A("menu20");
-            this.ShowWidgetsButton.Header = AppMain.hj.A("logform54");
-            this.HideWidgetsButton.Header = AppMain.hj.A("logform55");
-            this.ExitButton.Header = AppMain.hj.A("logform56");
+            this.Title = AppMain.Localizer.Translate("logform52");
+            this.ToolTip = AppMain.Localizer.Translate("logform53");
+            this.ShowAccountManagersButton.Header = AppMain.Localizer.Translate("common6");
+            plugmanbutton.Header = AppMain.Localizer.Translate("widgetform34");
+            pluginEditorButton.Header = AppMain.Localizer.Translate("scriptform43");
+            SettingsButton.Header = AppMain.Localizer.Translate("menu20");
+            this.ShowWidgetsButton.Header = AppMain.Localizer.Translate("logform54");
+            this.HideWidgetsButton.Header = AppMain.Localizer.Translate("logform55");
+            this.ExitButton.Header = AppMain.Localizer.Translate("logform56");
 
-            this.menuList[0].Text = AppMain.hj.A("common6");
-            this.menuList[1].Text = AppMain.hj.A("logform54");
-            this.menuList[2].Text = AppMain.hj.A("logform55");
+            this.menuList[0].Text = AppMain.Localizer.Translate("common6");
+            this.menuList[1].Text = AppMain.Localizer.Translate("logform54");
+            this.menuList[2].Text = AppMain.Localizer.Translate("logform55");
             // Index 3 reopens this window and has no counterpart in the window menu, so key
             // logform35 is used only here.
-            this.menuList[3].Text = AppMain.hj.A("logform35");
-            this.menuList[4].Text = AppMain.hj.A("scriptform43");
-            this.menuList[5].Text = AppMain.hj.A("widgetform34");
-            this.menuList[6].Text = AppMain.hj.A("menu20");
-            this.menuList[7].Text = AppMain.hj.A("logform56");
+            this.menuList[3].Text = AppMain.Localizer.Translate("logform35");
+            this.menuList[4].Text = AppMain.Localizer.Translate("scriptform43");
+            this.menuList[5].Text = AppMain.Localizer.Translate("widgetform34");
+            this.menuList[6].Text = AppMain.Localizer.Translate("menu20");
+            this.menuList[7].Text = AppMain.Localizer.Translate("logform56");
         }
 
         /// <summary>
-        /// Shows AppMain.gu only when it is not visible. Unlike the menu handlers, it does not
-        /// activate it.
+        /// Shows AppMain.AccountManagerWindow only when it is not visible. Unlike the menu handlers,
+        /// it does not activate it.
         /// </summary>
         private void notifyIcon1_MouseDoubleClick(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            if (!AppMain.gu.IsVisible)
-                AppMain.gu.Show();
+            if (!AppMain.AccountManagerWindow.IsVisible)
+                AppMain.AccountManagerWindow.Show();
         }
 
         /// <summary>
@@ -332,16 +333,16 @@ namespace ArcheBuddy.UI
 
         /// <summary>
         /// Stores Left, Top, Width and Height under keys logform95 to logform98, which
-        /// LogForm_Shown reads back, then calls AppMain.gt.Save(true). The returned flags are not
-        /// checked.
+        /// LogForm_Shown reads back, then calls AppMain.Settings.Save(true). The returned flags are
+        /// not checked.
         /// </summary>
         internal void SaveSettings()
         {
-            bool configResult = AppMain.gt.SetDouble("logform95", base.Left);
-            bool configResult1 = AppMain.gt.SetDouble("logform96", base.Top);
-            bool configResult2 = AppMain.gt.SetDouble("logform97", base.Width);
-            bool configResult3 = AppMain.gt.SetDouble("logform98", base.Height);
-            bool configResult4 = AppMain.gt.Save(true);
+            bool configResult = AppMain.Settings.SetDouble("logform95", base.Left);
+            bool configResult1 = AppMain.Settings.SetDouble("logform96", base.Top);
+            bool configResult2 = AppMain.Settings.SetDouble("logform97", base.Width);
+            bool configResult3 = AppMain.Settings.SetDouble("logform98", base.Height);
+            bool configResult4 = AppMain.Settings.Save(true);
         }
 
         /// <summary>
@@ -351,7 +352,7 @@ namespace ArcheBuddy.UI
         /// </summary>
         private void menu_Exit(object sender, EventArgs e)
         {
-            if (MessageBox.Show(AppMain.hj.A("logform46"), AppMain.hj.A("logform56"), MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.OK)
+            if (MessageBox.Show(AppMain.Localizer.Translate("logform46"), AppMain.Localizer.Translate("logform56"), MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.OK)
             {
                 this.notifyIcon1.Visible = false;
                 Application.Current.Shutdown();
@@ -360,21 +361,21 @@ namespace ArcheBuddy.UI
 
 
         /// <summary>
-        /// Does nothing unless AppMain.A is true and AppMain.gu is not null. Otherwise it shows gu
-        /// if hidden, then activates it to bring it forward. The other show handlers below follow
-        /// this pattern.
+        /// Does nothing unless AppMain.Started is true and AppMain.AccountManagerWindow is not null.
+        /// Otherwise it shows the window if hidden, then activates it to bring it forward. The other
+        /// show handlers below follow this pattern.
         /// </summary>
         private void menu_showAccManager(object sender, EventArgs e)
         {
             try
             {
-                if (!AppMain.A)
+                if (!AppMain.Started)
                     return;
-                if (AppMain.gu == null)
+                if (AppMain.AccountManagerWindow == null)
                     return;
-                if (!AppMain.gu.IsVisible)
-                    AppMain.gu.Show();
-                AppMain.gu.Activate();
+                if (!AppMain.AccountManagerWindow.IsVisible)
+                    AppMain.AccountManagerWindow.Show();
+                AppMain.AccountManagerWindow.Activate();
             }
             catch (Exception ex)
             {
@@ -383,19 +384,19 @@ namespace ArcheBuddy.UI
         }
 
         /// <summary>
-        /// Same checks and steps as menu_showAccManager, applied to AppMain.gx.
+        /// Same checks and steps as menu_showAccManager, applied to AppMain.PluginEditorWindow.
         /// </summary>
         private void menu_showScriptEditor(object sender, EventArgs e)
         {
             try
             {
-                if (!AppMain.A)
+                if (!AppMain.Started)
                     return;
-                if (AppMain.gx == null)
+                if (AppMain.PluginEditorWindow == null)
                     return;
-                if (!AppMain.gx.IsVisible)
-                    AppMain.gx.Show();
-                AppMain.gx.Activate();
+                if (!AppMain.PluginEditorWindow.IsVisible)
+                    AppMain.PluginEditorWindow.Show();
+                AppMain.PluginEditorWindow.Activate();
             }
             catch (Exception ex)
             {
@@ -404,20 +405,20 @@ namespace ArcheBuddy.UI
         }
 
         /// <summary>
-        /// Same checks and steps, applied to AppMain.gy. SettingsButton_Click repeats this logic
-        /// for the window menu.
+        /// Same checks and steps, applied to AppMain.SettingsWindow. SettingsButton_Click repeats
+        /// this logic for the window menu.
         /// </summary>
         private void menu_showConfigForm(object sender, EventArgs e)
         {
             try
             {
-                if (!AppMain.A)
+                if (!AppMain.Started)
                     return;
-                if (AppMain.gy == null)
+                if (AppMain.SettingsWindow == null)
                     return;
-                if (!AppMain.gy.IsVisible)
-                    AppMain.gy.Show();
-                AppMain.gy.Activate();
+                if (!AppMain.SettingsWindow.IsVisible)
+                    AppMain.SettingsWindow.Show();
+                AppMain.SettingsWindow.Activate();
             }
             catch (Exception ex)
             {
@@ -426,19 +427,19 @@ namespace ArcheBuddy.UI
         }
 
         /// <summary>
-        /// Same checks and steps, applied to AppMain.gz.
+        /// Same checks and steps, applied to AppMain.PluginManagerWindow.
         /// </summary>
         private void menu_showpluginManager(object sender, EventArgs e)
         {
             try
             {
-                if (!AppMain.A)
+                if (!AppMain.Started)
                     return;
-                if (AppMain.gz == null)
+                if (AppMain.PluginManagerWindow == null)
                     return;
-                if (!AppMain.gz.IsVisible)
-                    AppMain.gz.Show();
-                AppMain.gz.Activate();
+                if (!AppMain.PluginManagerWindow.IsVisible)
+                    AppMain.PluginManagerWindow.Show();
+                AppMain.PluginManagerWindow.Activate();
             }
             catch (Exception ex)
             {
@@ -448,13 +449,13 @@ namespace ArcheBuddy.UI
 
         /// <summary>
         /// Brings this window back after a close has hidden it. No null check is needed because it
-        /// acts on itself, but it still requires AppMain.A.
+        /// acts on itself, but it still requires AppMain.Started.
         /// </summary>
         private void menu_showLogForm(object sender, EventArgs e)
         {
             try
             {
-                if (!AppMain.A)
+                if (!AppMain.Started)
                     return;
                 if (!this.IsVisible)
                     this.Show();
@@ -467,22 +468,22 @@ namespace ArcheBuddy.UI
         }
 
         /// <summary>
-        /// For each element of AppMain.hc.gq, passes every entry of its gl.bzr to gl.B. Both counts
-        /// are read again on each pass. An exception stops the loops at that point, and Log.Debug
-        /// receives it.
+        /// For each element of AppMain.PluginHost.Plugins, passes every entry of its Widgets.Forms
+        /// to Widgets.Show. Both counts are read again on each pass. An exception stops the loops
+        /// at that point, and Log.Debug receives it.
         /// </summary>
         private void menu_showAllWidgets(object sender, EventArgs e)
         {
             try
             {   
-                if (!AppMain.A)
+                if (!AppMain.Started)
                     return;
-                if (AppMain.hc == null)
+                if (AppMain.PluginHost == null)
                     return;
-                for (int i = 0; i < AppMain.hc.gq.Count; i++)
+                for (int i = 0; i < AppMain.PluginHost.Plugins.Count; i++)
                 {
-                    for (int k = 0; k < AppMain.hc.gq[i].gl.bzr.Count; k++)
-                        AppMain.hc.gq[i].gl.B(AppMain.hc.gq[i].gl.bzr[k]);
+                    for (int k = 0; k < AppMain.PluginHost.Plugins[i].Widgets.Forms.Count; k++)
+                        AppMain.PluginHost.Plugins[i].Widgets.Show(AppMain.PluginHost.Plugins[i].Widgets.Forms[k]);
                 }
             }
             catch (Exception ex)
@@ -492,20 +493,21 @@ namespace ArcheBuddy.UI
         }
 
         /// <summary>
-        /// Same loops as menu_showAllWidgets, but each entry goes to gl.C instead of gl.B.
+        /// Same loops as menu_showAllWidgets, but each entry goes to Widgets.Hide instead of
+        /// Widgets.Show.
         /// </summary>
         private void menu_hideAllWidgets(object sender, EventArgs e)
         {
             try
             {
-                if (!AppMain.A)
+                if (!AppMain.Started)
                     return;
-                if (AppMain.hc == null)
+                if (AppMain.PluginHost == null)
                     return;
-                for (int i = 0; i < AppMain.hc.gq.Count; i++)
+                for (int i = 0; i < AppMain.PluginHost.Plugins.Count; i++)
                 {
-                    for (int k = 0; k < AppMain.hc.gq[i].gl.bzr.Count; k++)
-                        AppMain.hc.gq[i].gl.C(AppMain.hc.gq[i].gl.bzr[k]);
+                    for (int k = 0; k < AppMain.PluginHost.Plugins[i].Widgets.Forms.Count; k++)
+                        AppMain.PluginHost.Plugins[i].Widgets.Hide(AppMain.PluginHost.Plugins[i].Widgets.Forms[k]);
                 }
             }
             catch (Exception ex)
@@ -754,20 +756,20 @@ namespace ArcheBuddy.UI
         }
 
         /// <summary>
-        /// Window menu counterpart of menu_showConfigForm, with the same checks on AppMain.A and
-        /// AppMain.gy.
+        /// Window menu counterpart of menu_showConfigForm, with the same checks on AppMain.Started
+        /// and AppMain.SettingsWindow.
         /// </summary>
         private void SettingsButton_Click(object sender, RoutedEventArgs e)
         {
             try
             {
-                if (!AppMain.A)
+                if (!AppMain.Started)
                     return;
-                if (AppMain.gy == null)
+                if (AppMain.SettingsWindow == null)
                     return;
-                if (!AppMain.gy.IsVisible)
-                    AppMain.gy.Show();
-                AppMain.gy.Activate();
+                if (!AppMain.SettingsWindow.IsVisible)
+                    AppMain.SettingsWindow.Show();
+                AppMain.SettingsWindow.Activate();
             }
             catch (Exception ex)
             {
@@ -776,19 +778,20 @@ namespace ArcheBuddy.UI
         }
 
         /// <summary>
-        /// Window menu counterpart of menu_showAccManager, with the same checks on AppMain.gu.
+        /// Window menu counterpart of menu_showAccManager, with the same checks on
+        /// AppMain.AccountManagerWindow.
         /// </summary>
         private void AccountManagerButton_Click(object sender, RoutedEventArgs e)
         {
             try
             {
-                if (!AppMain.A)
+                if (!AppMain.Started)
                     return;
-                if (AppMain.gu == null)
+                if (AppMain.AccountManagerWindow == null)
                     return;
-                if (!AppMain.gu.IsVisible)
-                    AppMain.gu.Show();
-                AppMain.gu.Activate();
+                if (!AppMain.AccountManagerWindow.IsVisible)
+                    AppMain.AccountManagerWindow.Show();
+                AppMain.AccountManagerWindow.Activate();
             }
             catch (Exception ex)
             {
@@ -797,19 +800,20 @@ namespace ArcheBuddy.UI
         }
 
         /// <summary>
-        /// Window menu counterpart of menu_showpluginManager, with the same checks on AppMain.gz.
+        /// Window menu counterpart of menu_showpluginManager, with the same checks on
+        /// AppMain.PluginManagerWindow.
         /// </summary>
         private void PluginManagerButton_Click(object sender, RoutedEventArgs e)
         {
             try
             {
-                if (!AppMain.A)
+                if (!AppMain.Started)
                     return;
-                if (AppMain.gz == null)
+                if (AppMain.PluginManagerWindow == null)
                     return;
-                if (!AppMain.gz.IsVisible)
-                    AppMain.gz.Show();
-                AppMain.gz.Activate();
+                if (!AppMain.PluginManagerWindow.IsVisible)
+                    AppMain.PluginManagerWindow.Show();
+                AppMain.PluginManagerWindow.Activate();
             }
             catch (Exception ex)
             {
@@ -818,19 +822,20 @@ namespace ArcheBuddy.UI
         }
 
         /// <summary>
-        /// Window menu counterpart of menu_showScriptEditor, with the same checks on AppMain.gx.
+        /// Window menu counterpart of menu_showScriptEditor, with the same checks on
+        /// AppMain.PluginEditorWindow.
         /// </summary>
         private void PluginEditorButton_Click(object sender, RoutedEventArgs e)
         {
             try
             {
-                if (!AppMain.A)
+                if (!AppMain.Started)
                     return;
-                if (AppMain.gx == null)
+                if (AppMain.PluginEditorWindow == null)
                     return;
-                if (!AppMain.gx.IsVisible)
-                    AppMain.gx.Show();
-                AppMain.gx.Activate();
+                if (!AppMain.PluginEditorWindow.IsVisible)
+                    AppMain.PluginEditorWindow.Show();
+                AppMain.PluginEditorWindow.Activate();
             }
             catch (Exception ex)
             {
@@ -845,7 +850,7 @@ namespace ArcheBuddy.UI
         {
             try
             {
-                if (MessageBox.Show(AppMain.hj.A("logform46"), AppMain.hj.A("logform56"), MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.OK)
+                if (MessageBox.Show(AppMain.Localizer.Translate("logform46"), AppMain.Localizer.Translate("logform56"), MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.OK)
                 {
                     this.notifyIcon1.Visible = false;
                     Application.Current.Shutdown();
@@ -858,20 +863,20 @@ namespace ArcheBuddy.UI
         }
 
         /// <summary>
-        /// Same loops as menu_hideAllWidgets, passing each bzr entry to gl.C.
+        /// Same loops as menu_hideAllWidgets, passing each Forms entry to Widgets.Hide.
         /// </summary>
         private void HideWidgetsButton_Click(object sender, RoutedEventArgs e)
         {
             try
             {
-                if (!AppMain.A)
+                if (!AppMain.Started)
                     return;
-                if (AppMain.hc == null)
+                if (AppMain.PluginHost == null)
                     return;
-                for (int i = 0; i < AppMain.hc.gq.Count; i++)
+                for (int i = 0; i < AppMain.PluginHost.Plugins.Count; i++)
                 {
-                    for (int k = 0; k < AppMain.hc.gq[i].gl.bzr.Count; k++)
-                        AppMain.hc.gq[i].gl.C(AppMain.hc.gq[i].gl.bzr[k]);
+                    for (int k = 0; k < AppMain.PluginHost.Plugins[i].Widgets.Forms.Count; k++)
+                        AppMain.PluginHost.Plugins[i].Widgets.Hide(AppMain.PluginHost.Plugins[i].Widgets.Forms[k]);
                 }
             }
             catch (Exception ex)
@@ -881,20 +886,20 @@ namespace ArcheBuddy.UI
         }
 
         /// <summary>
-        /// Same loops as menu_showAllWidgets, passing each bzr entry to gl.B.
+        /// Same loops as menu_showAllWidgets, passing each Forms entry to Widgets.Show.
         /// </summary>
         private void ShowWidgetsButton_Click(object sender, RoutedEventArgs e)
         {
             try
             {
-                if (!AppMain.A)
+                if (!AppMain.Started)
                     return;
-                if (AppMain.hc == null)
+                if (AppMain.PluginHost == null)
                     return;
-                for (int i = 0; i < AppMain.hc.gq.Count; i++)
+                for (int i = 0; i < AppMain.PluginHost.Plugins.Count; i++)
                 {
-                    for (int k = 0; k < AppMain.hc.gq[i].gl.bzr.Count; k++)
-                        AppMain.hc.gq[i].gl.B(AppMain.hc.gq[i].gl.bzr[k]);
+                    for (int k = 0; k < AppMain.PluginHost.Plugins[i].Widgets.Forms.Count; k++)
+                        AppMain.PluginHost.Plugins[i].Widgets.Show(AppMain.PluginHost.Plugins[i].Widgets.Forms[k]);
                 }
             }
             catch (Exception ex)
@@ -924,13 +929,13 @@ namespace ArcheBuddy.UI
         /// </summary>
         private void LogForm_Shown(object sender, RoutedEventArgs e)
         {
-            this.Left = AppMain.gt.GetDouble("logform95", 0);
-            this.Top = AppMain.gt.GetDouble("logform96", 0);
-            this.Width = AppMain.gt.GetDouble("logform97", 397);
-            this.Height = AppMain.gt.GetDouble("logform98", 315);
+            this.Left = AppMain.Settings.GetDouble("logform95", 0);
+            this.Top = AppMain.Settings.GetDouble("logform96", 0);
+            this.Width = AppMain.Settings.GetDouble("logform97", 397);
+            this.Height = AppMain.Settings.GetDouble("logform98", 315);
 
-            Log.Write(string.Concat(AppMain.hj.A("logform34"), Assembly.GetExecutingAssembly().GetName().Version.ToString()));
-            Log.Debug(string.Concat(AppMain.hj.A("logform29"), Assembly.GetExecutingAssembly().GetName().Version.ToString()));
+            Log.Write(string.Concat(AppMain.Localizer.Translate("logform34"), Assembly.GetExecutingAssembly().GetName().Version.ToString()));
+            Log.Debug(string.Concat(AppMain.Localizer.Translate("logform29"), Assembly.GetExecutingAssembly().GetName().Version.ToString()));
         }
 
         private void tsLogs_SelectionChanged(object sender, SelectionChangedEventArgs e)

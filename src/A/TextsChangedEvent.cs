@@ -3,10 +3,10 @@
  */
 namespace A
 {
-	internal sealed class XD
+	internal sealed class TextsChangedEvent
 	{
-		internal delegate void WD();
+		internal delegate void Handler();
 
-		internal event WD A;
+		internal event Handler Raised;
 	}
 }
