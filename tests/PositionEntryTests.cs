@@ -13,7 +13,7 @@ public class PositionEntryTests
     private PositionEntry Strip(bool showPosition, double x, double y, double z)
     {
         this.core.PlayerPosition = new PlayerPosition { X = x, Y = y, Z = z };
-        PositionEntry strip = new PositionEntry("owner", this.core, new BSB(), new KSB { cpa = showPosition });
+        PositionEntry strip = new PositionEntry("owner", this.core, new BotSettings(), new PositionEntrySettings { ShowPosition = showPosition });
         strip.CreatePositionLabel();
         strip.UpdatePosition();
         return strip;

@@ -1,8 +1,9 @@
 /*
  * Shows the player's X, Y and Z coordinates in a label beside a note text box, and copies the same
  * coordinates to the clipboard when that box is pressed. The constructor stores the core and
- * settings and builds the box through B. CreatePositionLabel and UpdatePosition act only while
- * _displaySettings.cpa is true, and the resize handler splits the width between the two controls.
+ * settings and builds the box through CreateNoteBox. CreatePositionLabel and UpdatePosition act
+ * only while _displaySettings.ShowPosition is true, and the resize handler splits the width between
+ * the two controls.
  */
 using System;
 using System.ComponentModel;
@@ -17,8 +18,8 @@ namespace AB {
     sealed class PositionEntry : Control {
         #region Variables
         private CoreInternal _core;
-        private BSB _settings;
-        private KSB _displaySettings;
+        private BotSettings _settings;
+        private PositionEntrySettings _displaySettings;
         private Label label_position;
         private TextBox textBox_note;
         private string _owner;
@@ -26,7 +27,7 @@ namespace AB {
         /// Component container created in InitializeComponent and released in Dispose; this class
         /// adds nothing to it.
         /// </summary>
-        System.ComponentModel.IContainer A_0;
+        System.ComponentModel.IContainer components;
         #endregion
 
         #region Constructors
@@ -35,12 +36,11 @@ namespace AB {
         /// top, at its preferred height. MouseDown and MouseClick share one handler, so a single
         /// click runs it twice.
         /// </summary>
-        private void B() {
+        private void CreateNoteBox() {
             this.textBox_note = new TextBox();
             textBox_note.Width = this.Width - 6;
             textBox_note.Top = 2;
-            Size sizeAux = textBox_note.PreferredSize;
-            textBox_note.Height = sizeAux.Height;
+            textBox_note.Height = textBox_note.PreferredSize.Height;
             textBox_note.Left = 3;
             textBox_note.BackColor = Color.White;
             textBox_note.MouseDown += textBox_note_MouseDown;
@@ -48,16 +48,16 @@ namespace AB {
             this.Controls.Add(textBox_note);
         }
 
-        public PositionEntry(string owner, CoreInternal core, BSB botSettings, KSB settings) {
+        public PositionEntry(string owner, CoreInternal core, BotSettings botSettings, PositionEntrySettings settings) {
             this.InitializeComponent();
             this.SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint, true);
             _settings = botSettings;
             _core = core;
             _displaySettings = settings;
             _owner = owner;
-            this.B();
-            // Attached after B, so the box keeps the width from construction time until the first
-            // resize.
+            this.CreateNoteBox();
+            // Attached after CreateNoteBox, so the box keeps the width from construction time until
+            // the first resize.
             this.Resize += new EventHandler(PositionEntry_Resize);
             this.BackColor = Color.FromArgb(183, 184, 185);
         }
@@ -66,11 +66,11 @@ namespace AB {
         /// With the label shown, the box shrinks to width minus 50 and the label sits 46 pixels
         /// from the right edge, e.g. a 200-pixel strip gives a 150-pixel box and a label at 154.
         /// label_position exists only after CreatePositionLabel, so that must run before any resize
-        /// while cpa is true.
+        /// while ShowPosition is true.
         /// </summary>
         void PositionEntry_Resize(object sender, EventArgs e) {
             textBox_note.Width = this.Width - 6;
-            if (_displaySettings.cpa) {
+            if (_displaySettings.ShowPosition) {
                 textBox_note.Width = this.Width - 50;
                 label_position.Left = this.Width - 46;
             }
@@ -79,14 +79,13 @@ namespace AB {
 
         #region Methods
         /// <summary>
-        /// When cpa is off, the core is null or there is no position, the label keeps its last
-        /// text.
+        /// When ShowPosition is off, the core is null or there is no position, the label keeps its
+        /// last text.
         /// </summary>
         public void UpdatePosition() {
-            if (_displaySettings.cpa) {
+            if (_displaySettings.ShowPosition) {
                 if (_core != null) {
                     if (_core.PlayerPosition != null) {
-                        Label obj = label_position;
                         string[] array = new string[5];
                         double num = _core.PlayerPosition.X;
                         // X=12.5, Y=3, Z=-7.25 yields "12.50,3.00,-7.25" and X=1234.5 "1234.50"; a
@@ -99,24 +98,24 @@ namespace AB {
                         array[3] = ",";
                         num = _core.PlayerPosition.Z;
                         array[4] = num.ToString("0.00").Replace(',', '.');
-                        obj.Text = string.Concat(array);
+                        label_position.Text = string.Concat(array);
                     }
                 }
             }
         }
 
         /// <summary>
-        /// Fixed 44 by 20 label in the right-hand slot the resize handler keeps free; when cpa is
-        /// off, label_position stays null.
+        /// Fixed 44 by 20 label in the right-hand slot the resize handler keeps free; when
+        /// ShowPosition is off, label_position stays null.
         /// </summary>
         public void CreatePositionLabel() {
-            if (_displaySettings.cpa) {
+            if (_displaySettings.ShowPosition) {
                 label_position = new Label();
                 label_position.Top = 2;
                 label_position.Left = this.Width - 46;
                 label_position.Height = 20;
                 label_position.Width = 44;
-                label_position.Font = _settings.cmy;
+                label_position.Font = _settings.LabelFont;
                 label_position.Text = string.Empty;
                 label_position.ForeColor = Color.FromArgb(64, 64, 64);
                 label_position.BackColor = Color.Transparent;
@@ -126,12 +125,12 @@ namespace AB {
         }
 
         private void InitializeComponent() {
-            A_0 = new System.ComponentModel.Container();
+            components = new System.ComponentModel.Container();
         }
 
         /// <summary>
-        /// Reads the live position rather than the label, so it copies even when cpa is off; any
-        /// exception is passed as full text to Log.Debug instead of leaving the event.
+        /// Reads the live position rather than the label, so it copies even when ShowPosition is off;
+        /// any exception is passed as full text to Log.Debug instead of leaving the event.
         /// </summary>
         private void textBox_note_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
@@ -141,7 +140,6 @@ namespace AB {
                 {
                     if (_core.PlayerPosition != null)
                     {
-                        string text;
                         string[] array = new string[5];
                         double num = _core.PlayerPosition.X;
                         array[0] = num.ToString("0.00").Replace(',', '.');
@@ -151,8 +149,7 @@ namespace AB {
                         array[3] = ",";
                         num = _core.PlayerPosition.Z;
                         array[4] = num.ToString("0.00").Replace(',', '.');
-                        text = string.Concat(array);
-                        Clipboard.SetText(text);
+                        Clipboard.SetText(string.Concat(array));
                     }
                 }
             }
@@ -166,8 +163,8 @@ namespace AB {
         /// cases.
         /// </summary>
         protected override void Dispose(bool disposing) {
-            if (disposing && (A_0 != null)) {
-                A_0.Dispose();
+            if (disposing && (components != null)) {
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -2,10 +2,10 @@
  * The position strip's own settings.
  */
 namespace AB {
-    sealed class KSB {
+    sealed class PositionEntrySettings {
         /// <summary>
         /// Whether the strip shows the player's position beside the note box.
         /// </summary>
-        public bool cpa = true;
+        public bool ShowPosition = true;
     }
 }

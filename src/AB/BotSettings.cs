@@ -4,10 +4,10 @@
 using System.Drawing;
 
 namespace AB {
-    sealed class BSB {
+    sealed class BotSettings {
         /// <summary>
         /// Font of the position label.
         /// </summary>
-        public Font cmy = SystemFonts.DefaultFont;
+        public Font LabelFont = SystemFonts.DefaultFont;
     }
 }
