@@ -148,7 +148,7 @@ namespace ArcheBuddy.UI
         /// box keeps its document, so earlier lines reappear. Setting enabled stops WriteLine from
         /// adding the box a second time.
         /// </summary>
-        private void AddPreviousLogLine(TabColor log)
+        private void RestoreTab(TabColor log)
         {
             Action action = delegate
             {
@@ -159,7 +159,7 @@ namespace ArcheBuddy.UI
 
                     item.Content = log.rtb;
 
-                    var insertedItem = this.tsLogs.Items.Add(item);
+                    this.tsLogs.Items.Add(item);
                     log.enabled = true;
                 }
                 catch (Exception ex)
@@ -219,7 +219,7 @@ namespace ArcheBuddy.UI
                     item.Header = tabName;
                     item.Content = textbox;
 
-                    var insertedItem = this.tsLogs.Items.Add(item);
+                    this.tsLogs.Items.Add(item);
                     // A new tab is always selected, so the first write to a new log name brings
                     // its tab to the front.
                     this.tsLogs.SelectedItem = item;
@@ -338,11 +338,11 @@ namespace ArcheBuddy.UI
         /// </summary>
         internal void SaveSettings()
         {
-            bool configResult = AppMain.Settings.SetDouble("logform95", base.Left);
-            bool configResult1 = AppMain.Settings.SetDouble("logform96", base.Top);
-            bool configResult2 = AppMain.Settings.SetDouble("logform97", base.Width);
-            bool configResult3 = AppMain.Settings.SetDouble("logform98", base.Height);
-            bool configResult4 = AppMain.Settings.Save(true);
+            AppMain.Settings.SetDouble("logform95", base.Left);
+            AppMain.Settings.SetDouble("logform96", base.Top);
+            AppMain.Settings.SetDouble("logform97", base.Width);
+            AppMain.Settings.SetDouble("logform98", base.Height);
+            AppMain.Settings.Save(true);
         }
 
         /// <summary>
@@ -520,14 +520,14 @@ namespace ArcheBuddy.UI
         /// Replaces the tab's document with a new empty FlowDocument, which drops all of its lines
         /// at once. The tab is created first if the name is new.
         /// </summary>
-        internal void ClearLog(string a = "[Main]") {
+        internal void ClearLog(string tabName = "[Main]") {
             try
             {
-                if (!_logs.ContainsKey(a))
+                if (!_logs.ContainsKey(tabName))
                 {
-                    CreateNewTab(a);
+                    CreateNewTab(tabName);
                 }
-                var log = _logs[a];
+                var log = _logs[tabName];
 
                 Action action = delegate
                 {
@@ -560,16 +560,16 @@ namespace ArcheBuddy.UI
         /// Stores the colour that WriteLine gives to unmarked segments. No UI element is touched,
         /// so no dispatching is needed.
         /// </summary>
-        internal void SetDefaultColor(System.Drawing.Color cor, string a = "[Main]") {
+        internal void SetDefaultColor(System.Drawing.Color color, string tabName = "[Main]") {
             try
             {
-                if (!_logs.ContainsKey(a))
+                if (!_logs.ContainsKey(tabName))
                 {
-                    CreateNewTab(a);
+                    CreateNewTab(tabName);
                 }
-                var log = _logs[a];
+                var log = _logs[tabName];
 
-                log.defaultColor = cor;
+                log.defaultColor = color;
             }
             catch (Exception ex)
             {
@@ -581,21 +581,21 @@ namespace ArcheBuddy.UI
         /// Converts the System.Drawing colour to a WPF brush channel by channel, alpha included,
         /// and sets it as the box's Foreground. Lines that AppendText added keep their own colour.
         /// </summary>
-        internal void SetTextColor(System.Drawing.Color cor, string a = "[Main]")
+        internal void SetTextColor(System.Drawing.Color color, string tabName = "[Main]")
         {
             try
             {
-                if (!_logs.ContainsKey(a))
+                if (!_logs.ContainsKey(tabName))
                 {
-                    CreateNewTab(a);
+                    CreateNewTab(tabName);
                 }
-                var log = _logs[a];
+                var log = _logs[tabName];
 
                 Action action = delegate
                 {
                     try
                     {
-                        log.rtb.Foreground = new SolidColorBrush(System.Windows.Media.Color.FromArgb(cor.A, cor.R, cor.G, cor.B));
+                        log.rtb.Foreground = new SolidColorBrush(System.Windows.Media.Color.FromArgb(color.A, color.R, color.G, color.B));
                     }
                     catch (Exception ex)
                     {
@@ -619,25 +619,25 @@ namespace ArcheBuddy.UI
         }
 
         /// <summary>
-        /// Adds a in colour b as a new paragraph at the end of log c, creating the tab first if
-        /// needed. Each call adds its own paragraph, so every segment from WriteLine starts on a new
-        /// line.
+        /// Adds text in the given colour as a new paragraph at the end of log tabName, creating the
+        /// tab first if needed. Each call adds its own paragraph, so every segment from WriteLine
+        /// starts on a new line.
         /// </summary>
-        internal void AppendText(string a, System.Drawing.Color b, bool isNewLine = true, string c = "[Main]")
+        internal void AppendText(string text, System.Drawing.Color color, bool isNewLine = true, string tabName = "[Main]")
         {
             try
             {
-                if (!_logs.ContainsKey(c))
+                if (!_logs.ContainsKey(tabName))
                 {
-                    CreateNewTab(c);
+                    CreateNewTab(tabName);
                 }
-                var log = _logs[c];
+                var log = _logs[tabName];
 
                 Action action = delegate
                 {
                     try
                     {
-                        var para = new Paragraph(new Run(a) { Foreground = new SolidColorBrush(System.Windows.Media.Color.FromArgb(b.A, b.R, b.G, b.B)) });
+                        var para = new Paragraph(new Run(text) { Foreground = new SolidColorBrush(System.Windows.Media.Color.FromArgb(color.A, color.R, color.G, color.B)) });
                         // Zero margin removes the default paragraph spacing, so lines sit directly
                         // under one another.
                         para.Margin = new Thickness(0);
@@ -665,24 +665,24 @@ namespace ArcheBuddy.UI
         }
 
         /// <summary>
-        /// Parses a into coloured segments and appends them to log c. If that log's tab was closed,
-        /// its box is first put back into the tab control.
+        /// Parses text into coloured segments and appends them to log tabName. If that log's tab was
+        /// closed, its box is first put back into the tab control.
         /// </summary>
-        internal void WriteLine(string a, string c = "[Main]")
+        internal void WriteLine(string text, string tabName = "[Main]")
         {
             try
             {
-                if (!_logs.ContainsKey(c))
+                if (!_logs.ContainsKey(tabName))
                 {
-                    CreateNewTab(c);
+                    CreateNewTab(tabName);
                 }
-                var log = _logs[c];
+                var log = _logs[tabName];
 
                 // A closed tab's TabColor still exists with enabled set to false. Re-adding its
                 // box before writing makes the tab visible again with its old content.
                 if (log.enabled == false)
                 {
-                    AddPreviousLogLine(log);
+                    RestoreTab(log);
                 }
 
                 List<ColoredText> formattedStringList = new List<ColoredText>();
@@ -690,32 +690,32 @@ namespace ArcheBuddy.UI
                 // Example: "ab#[cor=Red]x#[/cor]cd" gives "ab" in the default colour, then "x"
                 // with colour name "Red", then "cd" in the default colour. The loop runs only
                 // while both an opening and a closing tag remain.
-                while (a.IndexOf("#[cor=") != -1 && a.IndexOf("#[/cor]") != -1)
+                while (text.IndexOf("#[cor=") != -1 && text.IndexOf("#[/cor]") != -1)
                 {
                     // Text before the opening tag becomes a default-colour segment. It is then cut
-                    // off, so a starts with "#[cor=".
-                    if (a.IndexOf("#[cor=") > 0)
+                    // off, so text starts with "#[cor=".
+                    if (text.IndexOf("#[cor=") > 0)
                     {
                         ColoredText prefix = new ColoredText();
-                        prefix.text = a.Substring(0, a.IndexOf("#[cor="));
+                        prefix.text = text.Substring(0, text.IndexOf("#[cor="));
                         prefix.color = log.defaultColor;
                         formattedStringList.Add(prefix);
 
-                        a = a.Substring(a.IndexOf("#[cor="));
+                        text = text.Substring(text.IndexOf("#[cor="));
                     }
 
                     // start is the first ']' after the opening tag, which ends the colour name.
                     // Six is the length of "#[cor=". In the example, start is 9 and end is 11,
                     // giving name "Red" and text "x".
-                    var start = a.IndexOf("]");
-                    var end = a.IndexOf("#[/cor]");
+                    var start = text.IndexOf("]");
+                    var end = text.IndexOf("#[/cor]");
 
                     if (start == -1 || end == -1)
                         break;
 
                     ColoredText tup = new ColoredText();
-                    string colorName = a.Substring(6, start - 6);
-                    tup.text = a.Substring(start + 1, end - start - 1);
+                    string colorName = text.Substring(6, start - 6);
+                    tup.text = text.Substring(start + 1, end - start - 1);
                     // An unrecognised colour name makes this conversion throw, and the segment
                     // keeps the default colour.
                     tup.color = log.defaultColor;
@@ -728,25 +728,25 @@ namespace ArcheBuddy.UI
                     }
                     // Seven is the length of "#[/cor]". In the example, end + 7 is 18, which
                     // leaves "cd".
-                    a = a.Substring(end + 7);
+                    text = text.Substring(end + 7);
                     formattedStringList.Add(tup);
                 }
 
                 // Whatever follows the last closing tag, or the whole string when no tag pair is
-                // found, goes in the default colour. An empty a yields no segments and writes
+                // found, goes in the default colour. An empty text yields no segments and writes
                 // nothing.
-                if (a.Length > 0)
+                if (text.Length > 0)
                 {
                     ColoredText tup = new ColoredText();
-                    tup.text = a;
+                    tup.text = text;
                     tup.color = log.defaultColor;
                     formattedStringList.Add(tup);
                 }
 
-                // Each segment is appended to the same log c, in order.
+                // Each segment is appended to the same log tabName, in order.
                 for (var i = 0; i < formattedStringList.Count; i++)
                 {
-                    this.AppendText(formattedStringList[i].text, formattedStringList[i].color, true, c);
+                    this.AppendText(formattedStringList[i].text, formattedStringList[i].color, true, tabName);
                 }
             }
             catch (Exception ex)
@@ -955,7 +955,7 @@ namespace ArcheBuddy.UI
                 if (tsLogs.SelectedItem == null)
                     return;
                 // The header serves as the dictionary key, because CreateNewTab and
-                // AddPreviousLogLine both set Header to the log name.
+                // RestoreTab both set Header to the log name.
                 var name = (string)((TabItem)tsLogs.SelectedItem).Header;
                 // The box leaves the closed TabItem, so that a new one can take it.
                 ((TabItem)tsLogs.SelectedItem).Content = null;
