@@ -116,9 +116,9 @@ namespace ArcheBuddy
             this.importantLogMessages = "";
             this.filteredCharacters = new uint[LTB.A(68180)];
             this.uiColor = new byte[LTB.A(68184)];
-            for (int num = LTB.A(68188); num < LTB.A(68200); num += LTB.A(68196))
+            for (int i = LTB.A(68188); i < LTB.A(68200); i += LTB.A(68196))
             {
-                this.uiColor[num] = (byte)LTB.A(68192);
+                this.uiColor[i] = (byte)LTB.A(68192);
             }
             this.magicaEnabled = LTB.A(68204) != 0;
             this.cashEnabled = LTB.A(68208) != 0;
@@ -529,14 +529,14 @@ namespace ArcheBuddy
                 this.Save(LTB.A(67828) != 0);
                 char[] separators = new char[LTB.A(67832)];
                 separators[LTB.A(67836)] = (char)LTB.A(67840);
-                string[] array = this.importantLogMessages.Split(separators);
-                this.filteredCharacters = new uint[array.Length];
-                for (int i = LTB.A(67844); i < array.Length; i += LTB.A(67852))
+                string[] parts = this.importantLogMessages.Split(separators);
+                this.filteredCharacters = new uint[parts.Length];
+                for (int i = LTB.A(67844); i < parts.Length; i += LTB.A(67852))
                 {
-                    uint num = (uint)LTB.A(67848);
-                    if (uint.TryParse(array[i].Trim(), out num))
+                    uint character = (uint)LTB.A(67848);
+                    if (uint.TryParse(parts[i].Trim(), out character))
                     {
-                        this.filteredCharacters[i] = num;
+                        this.filteredCharacters[i] = character;
                     }
                 }
             }
@@ -814,11 +814,11 @@ namespace ArcheBuddy
                 DataContractJsonSerializer dataContractJsonSerializer = new DataContractJsonSerializer(typeof(EventDataGrid));
                 for (int i = LTB.A(68000); i < LTB.A(68016); i += LTB.A(68012))
                 {
-                    string @string = this.GetString(KTB.A(89068) + i, "");
-                    if (@string != "")
+                    string json = this.GetString(KTB.A(89068) + i, "");
+                    if (json != "")
                     {
                         MemoryStream memoryStream = new MemoryStream();
-                        memoryStream.Write(Encoding.UTF8.GetBytes(@string), LTB.A(68004), Encoding.UTF8.GetByteCount(@string));
+                        memoryStream.Write(Encoding.UTF8.GetBytes(json), LTB.A(68004), Encoding.UTF8.GetByteCount(json));
                         memoryStream.Position = LTB.A(68008);
                         outEvents.Add((EventDataGrid)dataContractJsonSerializer.ReadObject(memoryStream));
                     }
@@ -842,38 +842,38 @@ namespace ArcheBuddy
                 ConfigList = new List<MacroHotkeyInformation>();
                 if (this.ConfigDoc.DocumentElement != null)
                 {
-                    foreach (XmlNode xmlNode in this.ConfigDoc.DocumentElement.ChildNodes)
+                    foreach (XmlNode sectionNode in this.ConfigDoc.DocumentElement.ChildNodes)
                     {
-                        if (xmlNode.Name == section)
+                        if (sectionNode.Name == section)
                         {
-                            foreach (XmlNode xmlNode2 in xmlNode.ChildNodes)
+                            foreach (XmlNode macroNode in sectionNode.ChildNodes)
                             {
                                 MacroHotkeyInformation macro = new MacroHotkeyInformation();
-                                int num = LTB.A(68036);
-                                foreach (XmlNode xmlNode3 in xmlNode2.ChildNodes)
+                                int index = LTB.A(68036);
+                                foreach (XmlNode fieldNode in macroNode.ChildNodes)
                                 {
-                                    if (num == 0)
+                                    if (index == 0)
                                     {
-                                        macro.Name = xmlNode3.InnerText;
+                                        macro.Name = fieldNode.InnerText;
                                     }
-                                    else if (num == LTB.A(68040))
+                                    else if (index == LTB.A(68040))
                                     {
-                                        int num2 = LTB.A(68044);
-                                        int.TryParse(xmlNode3.InnerText, out num2);
-                                        macro.Id = num2;
+                                        int id = LTB.A(68044);
+                                        int.TryParse(fieldNode.InnerText, out id);
+                                        macro.Id = id;
                                     }
-                                    else if (num == LTB.A(68048))
+                                    else if (index == LTB.A(68048))
                                     {
-                                        int num3 = LTB.A(68052);
-                                        int.TryParse(xmlNode3.InnerText, out num3);
-                                        macro.Modifier = num3;
+                                        int modifier = LTB.A(68052);
+                                        int.TryParse(fieldNode.InnerText, out modifier);
+                                        macro.Modifier = modifier;
                                     }
-                                    else if (num == LTB.A(68056))
+                                    else if (index == LTB.A(68056))
                                     {
-                                        macro.Hotkey = xmlNode3.InnerText;
+                                        macro.Hotkey = fieldNode.InnerText;
                                         macro.NativeKeys = this.ConvertHotkey(macro.Hotkey);
                                     }
-                                    num += LTB.A(68060);
+                                    index += LTB.A(68060);
                                 }
                                 ConfigList.Add(macro);
                             }
@@ -938,34 +938,34 @@ namespace ArcheBuddy
             return LTB.A(68092) != 0;
         }
 
-        public bool SaveDataGridView(string eventName, DataGridView DF)
+        public bool SaveDataGridView(string eventName, DataGridView grid)
         {
             bool result;
             try
             {
                 if (this.ConfigDoc.DocumentElement != null)
                 {
-                    foreach (XmlNode xmlNode in this.ConfigDoc.DocumentElement.ChildNodes)
+                    foreach (XmlNode sectionNode in this.ConfigDoc.DocumentElement.ChildNodes)
                     {
-                        if (xmlNode.Name == eventName && xmlNode.ParentNode != null)
+                        if (sectionNode.Name == eventName && sectionNode.ParentNode != null)
                         {
-                            xmlNode.ParentNode.RemoveChild(xmlNode);
+                            sectionNode.ParentNode.RemoveChild(sectionNode);
                         }
                     }
                     XmlNode newRoot = this.ConfigDoc.CreateElement(eventName);
-                    for (int i = LTB.A(68096); i < DF.Rows.Count; i += LTB.A(68108))
+                    for (int i = LTB.A(68096); i < grid.Rows.Count; i += LTB.A(68108))
                     {
-                        XmlNode xmlNode2 = this.ConfigDoc.CreateElement(KTB.A(115924));
-                        newRoot.AppendChild(xmlNode2);
-                        for (int j = LTB.A(68100); j < DF.Rows[i].Cells.Count; j += LTB.A(68104))
+                        XmlNode rowNode = this.ConfigDoc.CreateElement(KTB.A(115924));
+                        newRoot.AppendChild(rowNode);
+                        for (int j = LTB.A(68100); j < grid.Rows[i].Cells.Count; j += LTB.A(68104))
                         {
-                            XmlNode xmlNode3 = this.ConfigDoc.CreateElement(KTB.A(115931) + j);
-                            DataGridViewCell cell = DF.Rows[i].Cells[j];
+                            XmlNode cellNode = this.ConfigDoc.CreateElement(KTB.A(115931) + j);
+                            DataGridViewCell cell = grid.Rows[i].Cells[j];
                             if (cell != null && cell.Value != null && cell.Value.ToString() != "")
                             {
-                                xmlNode3.InnerText = cell.Value.ToString();
+                                cellNode.InnerText = cell.Value.ToString();
                             }
-                            xmlNode2.AppendChild(xmlNode3);
+                            rowNode.AppendChild(cellNode);
                         }
                     }
                     if (this.ConfigDoc.DocumentElement != null)
@@ -998,11 +998,11 @@ namespace ArcheBuddy
                             return LTB.A(68120) != 0;
                         }
                     }
-                    XmlNode xmlNode2 = this.ConfigDoc.CreateElement(Key);
-                    xmlNode2.InnerText = Value;
+                    XmlNode newNode = this.ConfigDoc.CreateElement(Key);
+                    newNode.InnerText = Value;
                     if (this.ConfigDoc.DocumentElement != null)
                     {
-                        this.ConfigDoc.DocumentElement.AppendChild(xmlNode2);
+                        this.ConfigDoc.DocumentElement.AppendChild(newNode);
                     }
                 }
                 result = LTB.A(68124) != 0;
@@ -1020,9 +1020,9 @@ namespace ArcheBuddy
             string text = this.FindValue(key);
             if (text != "")
             {
-                bool flag = LTB.A(68132) != 0;
-                bool.TryParse(text, out flag);
-                return flag;
+                bool value = LTB.A(68132) != 0;
+                bool.TryParse(text, out value);
+                return value;
             }
             return defaultBool;
         }
@@ -1039,32 +1039,32 @@ namespace ArcheBuddy
 
         public byte[] GetBytes(string key)
         {
-            string @string = this.FindValue(key);
+            string text = this.FindValue(key);
             char[] separators = new char[LTB.A(68136)];
             separators[LTB.A(68140)] = (char)LTB.A(68144);
-            string[] array = @string.Split(separators);
-            byte[] array2 = new byte[array.Length];
-            for (int i = LTB.A(68148); i < array2.Length; i += LTB.A(68156))
+            string[] parts = text.Split(separators);
+            byte[] bytes = new byte[parts.Length];
+            for (int i = LTB.A(68148); i < bytes.Length; i += LTB.A(68156))
             {
-                array2[i] = (byte)LTB.A(68152);
-                byte.TryParse(array[i], out array2[i]);
+                bytes[i] = (byte)LTB.A(68152);
+                byte.TryParse(parts[i], out bytes[i]);
             }
-            return array2;
+            return bytes;
         }
 
         public int GetInt(string key)
         {
-            int num = LTB.A(68160);
-            int.TryParse(this.FindValue(key), out num);
-            return num;
+            int value = LTB.A(68160);
+            int.TryParse(this.FindValue(key), out value);
+            return value;
         }
 
         public double GetDouble(string key, double defaultDouble)
         {
-            double num;
-            if (double.TryParse(this.FindValue(key), NumberStyles.Float, CultureInfo.InvariantCulture, out num))
+            double value;
+            if (double.TryParse(this.FindValue(key), NumberStyles.Float, CultureInfo.InvariantCulture, out value))
             {
-                return num;
+                return value;
             }
             return defaultDouble;
         }
