@@ -153,7 +153,7 @@ namespace A
 				float firstValue = base.A.jpa();
 				byte count = base.A.jov();
 				// count is a byte, so the loop bound never exceeds 255.
-				for (int index = LTB.A(17108); index < (int)count; index += LTB.A(17112))
+				for (int index = LTB.A(17108); index < count; index += LTB.A(17112))
 				{
 					float value = base.A.jpa();
 				}
