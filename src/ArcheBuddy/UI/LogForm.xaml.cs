@@ -201,7 +201,6 @@ namespace ArcheBuddy.UI
                     textbox.HorizontalScrollBarVisibility = ScrollBarVisibility.Auto;
                     textbox.IsReadOnly = true;
                     textbox.Foreground = System.Windows.Media.Brushes.DarkSeaGreen;
-                    textbox.Background = System.Windows.Media.Brushes.Black;
                     textbox.FontFamily = new System.Windows.Media.FontFamily("Courier New");
                     textbox.VerticalAlignment = System.Windows.VerticalAlignment.Stretch;
                     textbox.HorizontalAlignment = System.Windows.HorizontalAlignment.Stretch;
